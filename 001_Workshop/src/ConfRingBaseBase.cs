@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+public class ConfRingBaseBase : ConfBase
+{
+  // Fields
+
+  protected List<ConfRingBaseItem> allConfList;
+
+  public ConfRingBaseBase() {}
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Model;
+using ProtoBuf;
+
+public class ConfSchoolAdvantage : ConfSchoolAdvantageBase
+{
+	/// <summary>
+	/// This list has no initializer, so it stays null until something assigns it.
+	/// </summary>
+	public List<int> useGroup;
+
+	public int maxGroup;
+
+	public void OnInit()
+	{
+	}
+
+	/// <summary>
+	/// The constructor sets nothing, so useGroup starts null and maxGroup starts at zero.
+	/// </summary>
+	public ConfSchoolAdvantage()
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+public class ConfSchoolBladeHouse : ConfSchoolBladeHouseBase
+{
+	/// <summary>
+	/// OnInit has an empty body, so loading runs no extra set-up here.
+	/// </summary>
+	public void OnInit()
+	{
+	}
+}

@@ -12,7 +12,11 @@ public class ModMgr
 	/// </summary>
 	public static ModMgr Get()
 	{
-		return null;
+		if (instance == null)
+		{
+			instance = new ModMgr();
+		}
+		return instance;
 	}
 
 

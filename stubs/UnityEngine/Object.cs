@@ -8,7 +8,7 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine
 {
-    public class Object : Il2CppSystem.Object
+    public partial class Object : Il2CppSystem.Object
     {
         static Object() => Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
 
@@ -58,14 +58,14 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj) => Destroy(obj);
     }
 
-    public class ScriptableObject : Object
+    public partial class ScriptableObject : Object
     {
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
 
         public ScriptableObject() { }
     }
 
-    public sealed class GameObject : Object
+    public sealed partial class GameObject : Object
     {
         static GameObject() => Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
 
@@ -116,7 +116,7 @@ namespace UnityEngine
         }
     }
 
-    public class Component : Object
+    public partial class Component : Object
     {
         public Component(IntPtr pointer) : base(pointer) { }
 
@@ -129,7 +129,7 @@ namespace UnityEngine
         public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
     }
 
-    public class Transform : Component
+    public partial class Transform : Component
     {
         static Transform() => Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
 
@@ -144,7 +144,7 @@ namespace UnityEngine
         public void SetParent(Transform parent) => this.parent = parent;
     }
 
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         public Behaviour(IntPtr pointer) : base(pointer) { }
 
@@ -159,7 +159,7 @@ namespace UnityEngine
         public bool isActiveAndEnabled => enabled && gameObject != null && gameObject.activeInHierarchy;
     }
 
-    public class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Behaviour
     {
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
 

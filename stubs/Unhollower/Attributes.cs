@@ -23,6 +23,8 @@ namespace UnhollowerBaseLib.Attributes
         public long XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
+        public long MetadataRangeStart;
+        public long MetadataRangeEnd;
     }
 
     [AttributeUsage(AttributeTargets.All)]

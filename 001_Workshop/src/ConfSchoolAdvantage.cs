@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Model;
 using ProtoBuf;
 
 public class ConfSchoolAdvantage : ConfSchoolAdvantageBase

@@ -1,4 +1,3 @@
-using Proto;
 using ProtoBuf;
 
 public class ConfSchoolBuilding : ConfSchoolBuildingBase

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// 普通的时间调用工具 一定时间触发委托 适用于ui动画等没有依赖的协程
@@ -36,9 +35,31 @@ public class TimerMgr : MonoBehaviour
     /// </summary>
     public  bool isDestroy = false;
 
+    /// <summary>
+    /// Starts handed over while the object was not active; they run once it is active (OnEnable).
+    /// </summary>
+    private readonly List<Il2CppSystem.Action> initCalls = new List<Il2CppSystem.Action>();
+
     public void Init(Il2CppSystem.Action call)
     {
-        
+        if (gameObject.activeInHierarchy)
+        {
+            call.Invoke();
+        }
+        else
+        {
+            initCalls.Add(call);
+        }
+    }
+
+    private void OnEnable()
+    {
+        Il2CppSystem.Action[] calls = initCalls.ToArray();
+        initCalls.Clear();
+        foreach (Il2CppSystem.Action call in calls)
+        {
+            call.Invoke();
+        }
     }
 
 
@@ -48,7 +69,14 @@ public class TimerMgr : MonoBehaviour
     /// <param name="cors"></param>
     public void Stop(Il2CppSystem.Collections.Generic.IList<Coroutine> cors)
     {
-        
+        if (cors == null)
+        {
+            return;
+        }
+        foreach (Coroutine cor in cors)
+        {
+            Stop(cor);
+        }
     }
 
 
@@ -57,7 +85,10 @@ public class TimerMgr : MonoBehaviour
     /// </summary>
     public void Stop(Coroutine cor)
     {
-        
+        if (cor != null)
+        {
+            StopCoroutine(cor);
+        }
     }
 
 
@@ -66,7 +97,9 @@ public class TimerMgr : MonoBehaviour
     /// </summary>
     public void Destroy()
     {
-        
+        isDestroy = true;
+        StopAllCoroutines();
+        Destroy(this);
     }
 
 

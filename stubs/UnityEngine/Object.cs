@@ -105,6 +105,7 @@ namespace UnityEngine
                 : (T)Il2CppObjectBase.Wrap(type, IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
             component.EngineState.GameObject = Pointer;
             EngineState.Components.Add(component);
+            if (component is MonoBehaviour behaviour) StandInEngine.Added(behaviour);
             return component;
         }
 

@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine's Debug: log lines go to the standard error stream.
+using System;
+
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
+
+        public static void LogException(Exception exception) => Console.Error.WriteLine("Exception: " + exception);
+    }
+}

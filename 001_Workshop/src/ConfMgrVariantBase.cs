@@ -1275,4 +1275,42 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     /// constructor run.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    /// <summary>
+    /// Binds the class and the handles that built files use so far (the constructor and the
+    /// fortuitousEvent getter); the other getters' handles are bound here as their files join the
+    /// build.
+    /// </summary>
+    static ConfMgrVariantBase()
+    {
+        Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfMgrVariantBase");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_get_fortuitousEvent_Public_get_ConfFortuitousEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr, false, "get_fortuitousEvent", "ConfFortuitousEvent");
+    }
+
+    public ConfMgrVariantBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    // Copy of the constructor in ConfMgrVariantBase.18.cs, built here until that file builds.
+    public unsafe ConfMgrVariantBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr))
+    {
+        IntPtr il2cpp_exc = default;
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cpp_exc);
+        Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
+    }
+
+    // Copy of the getter in ConfMgrVariantBase.11.cs, built here until that file builds.
+    public unsafe ConfFortuitousEvent fortuitousEvent
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_fortuitousEvent_Public_get_ConfFortuitousEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return ptr == IntPtr.Zero ? null : new ConfFortuitousEvent(ptr);
+        }
+    }
 }

@@ -7,7 +7,14 @@ namespace Workshop
 	{
 		static Constants()
 		{
-			
+			string root = ModMgr.Get().GameRootPath;
+			MOD_VERSION = 2;
+			MODS_ROOT = System.IO.Path.Combine(root, "Mods");
+			DEVELOP_MODS_ROOT = System.IO.Path.Combine(root, "ModsDevelop");
+			MOD_TEMPLATE_NAME = "ModTemplate";
+			MOD_INFO_JSON = "ModInfo.json";
+			BUILD_TEMP_PATH = System.IO.Path.Combine(root, "ModBuildTemp");
+			BUILD_FILE_NAME = "Mod.zip";
 		}
 
 		/// <summary>

@@ -10,17 +10,17 @@ namespace Workshop
 	{
 		public string GetModConfigFileName()
 		{
-			return null;
+			return "FortuitousEvent.xlsx";
 		}
 
 		public Type GetConfigType()
 		{
-			return null;
+			return typeof(ConfFortuitousEventItem);
 		}
 
 		public ConfBase GetConfBase()
 		{
-			return null;
+			return new ConfMgrVariantBase().fortuitousEvent;
 		}
 	}
 }

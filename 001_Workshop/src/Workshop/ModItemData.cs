@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using Newtonsoft.Json;
 
 namespace Workshop
@@ -10,12 +11,17 @@ namespace Workshop
 	{
 		public string[] GetTagArray()
 		{
-			return null;
+			if (tags == null)
+			{
+				return new string[0];
+			}
+			return tags.ConvertAll(tag => tag.ToString()).ToArray();
 		}
 
 		public void SaveModItemData()
 		{
-
+			Directory.CreateDirectory(modPath);
+			File.WriteAllText(Path.Combine(modPath, Constants.MOD_INFO_JSON), JsonConvert.SerializeObject(this, Formatting.Indented));
 		}
 
 		public string id;

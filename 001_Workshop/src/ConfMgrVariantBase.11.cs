@@ -249,22 +249,6 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
         }
     }
     /// <summary>
-    /// Returns the fortuitous event table, or null when absent.
-    /// </summary>
-    public unsafe ConfFortuitousEvent fortuitousEvent
-    {
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 62577L, XrefRangeEnd = 62584L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = default(IntPtr);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_fortuitousEvent_Public_get_ConfFortuitousEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return ptr == IntPtr.Zero ? null : new ConfFortuitousEvent(ptr);
-        }
-    }
-    /// <summary>
     /// Returns the fortuitous parameters table, or null when absent.
     /// </summary>
     public unsafe ConfFortuitousParameters fortuitousParameters

@@ -28,15 +28,4 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
 		// A null native delegate maps to null instead of a wrapper around a zero pointer.
 		return returnVal3 == IntPtr.Zero ? null : new ReturnAction<ConfBaseItem, int>(returnVal3);
 	}
-
-	[CallerCount(15097)]
-	public unsafe ConfMgrVariantBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr))
-	{
-		IntPtr* il2cpp_objParams = null;
-		IntPtr il2cpp_exc = default;
-		// Runs the native constructor on the object just allocated by il2cpp_object_new, which
-		// only allocates and does not initialise.
-		var il2cpp_ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_objParams, ref il2cpp_exc);
-		Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
-	}
 }

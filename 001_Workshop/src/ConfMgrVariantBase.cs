@@ -1293,17 +1293,24 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
     }
 
-    // Copy of the constructor in ConfMgrVariantBase.18.cs, built here until that file builds.
+    [CallerCount(15097)]
     public unsafe ConfMgrVariantBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr))
     {
+        IntPtr* il2cpp_objParams = null;
         IntPtr il2cpp_exc = default;
-        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cpp_exc);
+        // Runs the native constructor on the object just allocated by il2cpp_object_new, which
+        // only allocates and does not initialise.
+        var il2cpp_ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_objParams, ref il2cpp_exc);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
     }
 
-    // Copy of the getter in ConfMgrVariantBase.11.cs, built here until that file builds.
+    /// <summary>
+    /// Returns the fortuitous event table, or null when absent.
+    /// </summary>
     public unsafe ConfFortuitousEvent fortuitousEvent
     {
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 62577L, XrefRangeEnd = 62584L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1275,4 +1275,49 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     /// constructor run.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    /// <summary>
+    /// Binds the class and the handles that built files use so far (the constructor and the
+    /// fortuitousEvent getter); the other getters' handles are bound here as their files join the
+    /// build.
+    /// </summary>
+    static ConfMgrVariantBase()
+    {
+        Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfMgrVariantBase");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_get_fortuitousEvent_Public_get_ConfFortuitousEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr, false, "get_fortuitousEvent", "ConfFortuitousEvent");
+    }
+
+    public ConfMgrVariantBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(15097)]
+    public unsafe ConfMgrVariantBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr))
+    {
+        IntPtr* il2cpp_objParams = null;
+        IntPtr il2cpp_exc = default;
+        // Runs the native constructor on the object just allocated by il2cpp_object_new, which
+        // only allocates and does not initialise.
+        var il2cpp_ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_objParams, ref il2cpp_exc);
+        Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
+    }
+
+    /// <summary>
+    /// Returns the fortuitous event table, or null when absent.
+    /// </summary>
+    public unsafe ConfFortuitousEvent fortuitousEvent
+    {
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 62577L, XrefRangeEnd = 62584L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_fortuitousEvent_Public_get_ConfFortuitousEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return ptr == IntPtr.Zero ? null : new ConfFortuitousEvent(ptr);
+        }
+    }
 }

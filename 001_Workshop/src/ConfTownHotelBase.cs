@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 // Token: 0x020002A0 RID: 672
 public class ConfTownHotelItem : ConfBaseItem

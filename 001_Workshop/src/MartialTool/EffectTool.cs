@@ -5,8 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace MartialTool;
-
 public abstract partial class EffectTool : Il2CppSystem.Object
 {
 	[CallerCount(2)]

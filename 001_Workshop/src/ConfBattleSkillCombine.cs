@@ -3,7 +3,6 @@ using System.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.Injection;
 
 public class ConfBattleSkillCombine : ConfBattleSkillCombineBase
 {

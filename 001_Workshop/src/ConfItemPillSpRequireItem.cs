@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDummyDll;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -321,5 +321,138 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result != 0 ? new Il2CppSystem.Collections.Generic.List<DynInt>(result) : null;
 		}
+
+		/// <summary>
+		/// Handles of the compiler-made lambdas of OnInit that this file and ConfRoleEffect.2.cs call.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_4_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_5_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_6_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_7_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_8_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_9_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_10_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_11_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_12_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_13_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_14_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_15_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_16_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_17_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_18_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_19_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_20_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_21_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_58_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_59_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_60_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_61_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_62_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_63_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_64_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_65_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_66_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_67_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_68_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_69_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_70_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_71_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_72_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_73_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_74_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_75_Internal_List_1_DynInt_WorldUnitDynData_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConfRoleEffect>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeMethodInfoPtr__OnInit_b__2_4_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_4", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_5_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_5", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_6_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_6", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_7_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_7", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_8_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_8", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_9_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_9", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_10_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_10", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_11_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_11", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_12_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_12", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_13_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_13", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_14_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_14", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_15_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_15", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_16_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_16", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_17_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_17", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_18_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_18", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_19_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_19", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_20_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_20", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_21_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_21", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_58_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_58", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_59_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_59", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_60_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_60", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_61_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_61", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_62_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_62", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_63_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_63", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_64_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_64", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_65_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_65", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_66_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_66", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_67_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_67", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_68_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_68", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_69_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_69", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_70_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_70", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_71_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_71", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_72_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_72", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_73_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_73", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_74_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_74", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+			NativeMethodInfoPtr__OnInit_b__2_75_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnInit>b__2_75", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	static ConfRoleEffect()
+	{
+		Il2CppClassPointerStore<ConfRoleEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleEffect");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleEffect>.NativeClassPtr);
+	}
+
+	public ConfRoleEffect(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -23,6 +23,9 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
             StandInRuntime.Handle("method:" + StandInRuntime.NameOf(clazz) + "#" + token);
 
+        /// <summary>The same lookup for files that write the token as an unsigned literal.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             StandInRuntime.Handle("method:" + StandInRuntime.NameOf(clazz) + "::" + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
 

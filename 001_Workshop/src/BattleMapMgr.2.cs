@@ -1,4 +1,5 @@
 using System;
+using com.evvelio.stackix;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,6 +1,7 @@
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using System;
+using com.evvelio.stackix;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -2,6 +2,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System;
+using com.evvelio.stackix;
 using Il2CppSystem.Collections.Generic;
 using MTFramework;
 

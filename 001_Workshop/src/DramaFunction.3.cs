@@ -1,7 +1,7 @@
 using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
-using DataProps;
+using static DataProps;
 using GameCore;
 using OutGameParts;
 using UnhollowerBaseLib;

@@ -1,4 +1,5 @@
 using System;
+using com.evvelio.stackix;
 using System.Runtime.InteropServices;
 using ConfData;
 using ELLELIA;
@@ -9,7 +10,7 @@ using DG.Tweening;
 using WelroZo;
 using Il2CppSystem.Collections.Generic;
 using JSONInfo;
-using UIType;
+using static UIType;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

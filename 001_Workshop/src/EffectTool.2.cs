@@ -1,4 +1,5 @@
 using System;
+using com.evvelio.stackix;
 using System.Collections.Generic;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;

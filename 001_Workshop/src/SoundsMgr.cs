@@ -1,4 +1,5 @@
 using System;
+using com.evvelio.stackix;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using DG.Tweening;
 using UnityEngine;
-using DataProps;
+using static DataProps;
 
 /// <summary>
 /// Bridge to the static notice helper. It is abstract and only used through its static members.

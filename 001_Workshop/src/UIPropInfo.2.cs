@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using BlackMagicManaged;
 using DarkTonic.MasterAudio;
-using DataProps;
+using static DataProps;
 using DB;
 using DG.Tweening;
 using DigDigDig;

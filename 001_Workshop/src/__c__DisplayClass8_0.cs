@@ -1,4 +1,5 @@
 using System;
+using com.evvelio.stackix;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Collections.Generic: native collections whose elements are kept by
+// Stand-in for Il2CppSystem.Collections.Generic (and Il2CppSystem.Collections.IEnumerator): native collections whose elements are kept by
 // the stand-in runtime behind the collection's pointer, so every wrapper of that pointer sees them.
 using System;
 using UnhollowerBaseLib;
@@ -96,5 +96,18 @@ namespace Il2CppSystem.Collections.Generic
         public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Items.GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class IReadOnlyList<T> : Object
+    {
+        public IReadOnlyList(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
     }
 }

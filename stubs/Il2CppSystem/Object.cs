@@ -1,5 +1,5 @@
 // Stand-in for Il2CppSystem, the game runtime's own base library as the unhollower wraps it:
-// Object, Type and reflection's MethodInfo over the stand-in runtime.
+// Object, Type, Random and reflection's MethodInfo over the stand-in runtime.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -60,6 +60,15 @@ namespace Il2CppSystem
             foreach (var argument in typeArguments) names.Add(argument?.FullName);
             return internal_from_handle(StandInRuntime.Handle(FullName + "[" + string.Join(",", names) + "]"));
         }
+    }
+    public class Random : Object
+    {
+        static Random()
+        {
+            Il2CppClassPointerStore<Random>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Random");
+        }
+
+        public Random(IntPtr pointer) : base(pointer) { }
     }
 }
 

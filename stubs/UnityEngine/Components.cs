@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's components beside Transform (UnityEngine.CoreModule,
 // UnityEngine.AnimationModule, UnityEngine.AudioModule, UnityEngine.UIModule): RectTransform,
-// Animator, AudioSource, Camera, Canvas and the assets they name. Wrappers over a native pointer,
+// Animator, AudioSource, AudioLowPassFilter, Camera, Canvas, the assets they name, AnimationCurve,
+// Random, UnityEngine.Audio's AudioMixer and UnityEngine.Networking's UnityWebRequest. Wrappers over a native pointer,
 // as the unhollower makes them; there is no engine behind them.
 using System;
 using UnhollowerBaseLib;
@@ -61,5 +62,46 @@ namespace UnityEngine
         static Sprite() => Il2CppClassPointerStore<Sprite>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Sprite");
 
         public Sprite(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class AudioLowPassFilter : Behaviour
+    {
+        static AudioLowPassFilter() => Il2CppClassPointerStore<AudioLowPassFilter>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine", "AudioLowPassFilter");
+
+        public AudioLowPassFilter(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class AnimationCurve : Il2CppSystem.Object
+    {
+        static AnimationCurve() => Il2CppClassPointerStore<AnimationCurve>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AnimationCurve");
+
+        public AnimationCurve(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class Random : Il2CppSystem.Object
+    {
+        static Random() => Il2CppClassPointerStore<Random>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Random");
+
+        public Random(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.Audio
+{
+    public partial class AudioMixer : Object
+    {
+        static AudioMixer() => Il2CppClassPointerStore<AudioMixer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine.Audio", "AudioMixer");
+
+        public AudioMixer(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.Networking
+{
+    public partial class UnityWebRequest : Il2CppSystem.Object
+    {
+        static UnityWebRequest() => Il2CppClassPointerStore<UnityWebRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UnityWebRequestModule.dll", "UnityEngine.Networking", "UnityWebRequest");
+
+        public UnityWebRequest(IntPtr pointer) : base(pointer) { }
     }
 }

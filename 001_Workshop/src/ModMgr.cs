@@ -4,6 +4,7 @@ using Workshop;
 using UnityEngine;
 using Steamworks;
 using System.IO;
+using Newtonsoft.Json;
 
 public class ModMgr
 {
@@ -35,22 +36,66 @@ public class ModMgr
 
 	public void GetAllSubscribedWorkshopItem(Action<WorkshopItem[]> callback)
 	{
+		workshopAgent.GetAllSubscribedWorkshopItem(callback);
 	}
 
 	public void Init()
 	{
-
+		workshopAgent = new WorkshopAgent();
+		workshopAgent.Init();
+		if (IsDebug)
+		{
+			modDecoder = new ModNoneDecoder();
+		}
+		else
+		{
+			modDecoder = new ModZipInFileDecoder();
+		}
+		modConfigLoader = new ModConfigLoader();
+		modConfigLoader.Init();
+		activeMods = LoadActiveMod();
 	}
 
 
 	public void LoadMods()
 	{
-
+		foreach (PublishedFileId_t publishedFileId in workshopAgent.GetSubscribedItems())
+		{
+			if (activeMods.Contains(publishedFileId.m_PublishedFileId))
+			{
+				LoadMod(publishedFileId);
+			}
+		}
 	}
 
+	/// <summary>
+	/// Loads one installed package: its description, then its configuration through the decoder.
+	/// A package that is not installed, has no description or is encrypted is reported and passed
+	/// over.
+	/// </summary>
 	private void LoadMod(PublishedFileId_t publishedFileId)
 	{
-
+		DirectoryInfo itemFolder = workshopAgent.LoadItemFolder(publishedFileId);
+		if (itemFolder == null)
+		{
+			Debug.LogError("Mod " + publishedFileId + " is not installed");
+			return;
+		}
+		string infoPath = Path.Combine(itemFolder.FullName, Constants.MOD_INFO_JSON);
+		if (!File.Exists(infoPath))
+		{
+			Debug.LogError("Mod " + publishedFileId + " has no " + Constants.MOD_INFO_JSON);
+			return;
+		}
+		ModItemData modItemData = JsonConvert.DeserializeObject<ModItemData>(File.ReadAllText(infoPath));
+		if (modItemData.encrypt)
+		{
+			Debug.LogError("Mod " + publishedFileId + " is encrypted and cannot be decoded");
+			return;
+		}
+		string packagePath = IsDebug ? itemFolder.FullName : Path.Combine(itemFolder.FullName, Constants.BUILD_FILE_NAME);
+		DirectoryInfo modFolder = modDecoder.Decode(modItemData, packagePath);
+		modConfigLoader.LoadModConfigData(modItemData, modFolder);
 	}
 
 	/// <summary>
@@ -64,22 +109,35 @@ public class ModMgr
 	/// </summary>
 	public HashSet<ulong> GetActiveMods()
 	{
-		return null;
+		return activeMods;
 	}
 
 	public void ActiveModItem(ulong id, bool active)
 	{
-
+		if (active)
+		{
+			activeMods.Add(id);
+		}
+		else
+		{
+			activeMods.Remove(id);
+		}
+		SaveActiveMod(activeMods);
 	}
 
 	private HashSet<ulong> LoadActiveMod()
 	{
-		return null;
+		string path = Path.Combine(GameRootPath, ACTIVE_MOD_RECORD_FILE);
+		if (!File.Exists(path))
+		{
+			return new HashSet<ulong>();
+		}
+		return JsonConvert.DeserializeObject<HashSet<ulong>>(File.ReadAllText(path));
 	}
 
 	private void SaveActiveMod(HashSet<ulong> mods)
 	{
-
+		File.WriteAllText(Path.Combine(GameRootPath, ACTIVE_MOD_RECORD_FILE), JsonConvert.SerializeObject(mods));
 	}
 
 	private static ModMgr instance;

@@ -10,7 +10,7 @@ namespace Workshop
 	{
 		public int GetVersion()
 		{
-			return 0;
+			return 1;
 		}
 
 		public void UpdateData(Dictionary<Type, List<ConfBaseItem>> datas)
@@ -26,7 +26,7 @@ namespace Workshop
 	{
 		public int GetVersion()
 		{
-			return 0;
+			return 2;
 		}
 
 		public void UpdateData(Dictionary<Type, List<ConfBaseItem>> datas)

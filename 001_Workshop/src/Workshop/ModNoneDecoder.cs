@@ -9,7 +9,7 @@ namespace Workshop
 	{
 		public DirectoryInfo Decode(ModItemData modItemData, string path)
 		{
-			return null;
+			return new DirectoryInfo(path);
 		}
 	}
 }

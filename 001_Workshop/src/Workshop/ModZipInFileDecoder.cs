@@ -11,12 +11,22 @@ namespace Workshop
 	{
 		public DirectoryInfo Decode(ModItemData modItemData, string filePath)
 		{
-			return null;
+			modTempFolderPath = Path.Combine(Path.GetTempPath(), "ModTemp", modItemData.id);
+			if (Directory.Exists(modTempFolderPath))
+			{
+				Directory.Delete(modTempFolderPath, true);
+			}
+			Directory.CreateDirectory(modTempFolderPath);
+			new FastZip().ExtractZip(filePath, modTempFolderPath, null);
+			return new DirectoryInfo(modTempFolderPath);
 		}
 
+		/// <summary>
+		/// One file of the package last decoded, by its path inside the package.
+		/// </summary>
 		public byte[] GetFileData(string key)
 		{
-			return null;
+			return File.ReadAllBytes(Path.Combine(modTempFolderPath, key));
 		}
 
 		/// <summary>

@@ -7,12 +7,17 @@ namespace Workshop
 	{
 		public static WorkshopItem ValueOf(Steamworks.SteamUGCDetails_t detail)
 		{
-			return null;
+			return new WorkshopItem
+			{
+				id = detail.m_nPublishedFileId.m_PublishedFileId,
+				title = detail.m_rgchTitle,
+				description = detail.m_rgchDescription
+			};
 		}
 
 		public override string ToString()
 		{
-			return null;
+			return id + ": " + title;
 		}
 
 		public ulong id;

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Helpers that fill the icons of props, skills and units on screens.
+/// Helpers that fill icon items; PropsInfoData is what an icon shows of a prop.
 /// </summary>
 public class UIIconTool : Il2CppSystem.Object
 {
@@ -18,14 +18,14 @@ public class UIIconTool : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// What a prop's icon shows.
+	/// What an icon shows of a prop (name, icon, quality, description).
 	/// </summary>
 	public class PropsInfoData : Il2CppSystem.Object
 	{
 		static PropsInfoData()
 		{
-			Il2CppClassPointerStore<UIIconTool.PropsInfoData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIIconTool>.NativeClassPtr, "PropsInfoData");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIIconTool.PropsInfoData>.NativeClassPtr);
+			Il2CppClassPointerStore<PropsInfoData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIIconTool>.NativeClassPtr, "PropsInfoData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PropsInfoData>.NativeClassPtr);
 		}
 
 		public PropsInfoData(IntPtr pointer)

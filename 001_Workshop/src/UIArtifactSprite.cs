@@ -6,8 +6,33 @@ using UnityEngine.UI;
 
 public partial class UIArtifactSprite : UIArtifactBase.Sprite
 {
+	static UIArtifactSprite()
+	{
+		Il2CppClassPointerStore<UIArtifactSprite>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIArtifactSprite");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIArtifactSprite>.NativeClassPtr);
+	}
+
+	public UIArtifactSprite(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_shapeProp;
+
+		static __c__DisplayClass21_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIArtifactSprite>.NativeClassPtr, "<>c__DisplayClass21_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr);
+			NativeFieldInfoPtr_shapeProp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_0>.NativeClassPtr, "shapeProp");
+		}
+
+		public __c__DisplayClass21_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe DataProps.PropsData shapeProp
 		{
 			get
@@ -388,6 +413,20 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__UpdateSpriteInfo_b__14_Internal_Void_0;
+
+		static __c__DisplayClass21_4()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass21_4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIArtifactSprite>.NativeClassPtr, "<>c__DisplayClass21_4");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass21_4>.NativeClassPtr);
+			NativeFieldInfoPtr_go = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_4>.NativeClassPtr, "go");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_4>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__UpdateSpriteInfo_b__14_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass21_4>.NativeClassPtr, false, "<UpdateSpriteInfo>b__14", "System.Void");
+		}
+
+		public __c__DisplayClass21_4(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 
 		[CallerCount(15097)]
 		public unsafe __c__DisplayClass21_4()

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -6,8 +7,122 @@ using UnityEngine.UI;
 
 public partial class UIBattleInfoBase : UIBase
 {
+	static UIBattleInfoBase()
+	{
+		Il2CppClassPointerStore<UIBattleInfoBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIBattleInfoBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIBattleInfoBase>.NativeClassPtr);
+	}
+
+	public UIBattleInfoBase(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public partial class Info : UIGroupBase
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_battleInfo_Public_get_UIBattleInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitHPItem1_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitHPItem2_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitHPItem3_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitHPItem4_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitFocoItem3_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitHPRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUnitFocoRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goDialogueRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goDialogueIconRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goDialogueItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goDialogueIconItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ptextMessage1_Public_get_TextMeshProUGUI_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ptextMessage2_Public_get_TextMeshProUGUI_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goHPEffect_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goHitHPEffect_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textDownTime1_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textDownTime2_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnStop_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnStopCD_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgFleeCD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textFleeCDTime_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goBoss_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goBossItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goBossRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sliHP_Public_get_Slider_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textHP_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textHPName_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sliMP_Public_get_Slider_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textMP_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textMPName_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sliShield_Public_get_Slider_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sliSP_Public_get_Slider_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSP_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSPName_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goStep_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgStepCD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStepCD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyStep_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goKeySpace_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgStepCost_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSkill1_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSkill1CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSkill1CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeySkill1_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goKeySkill1_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSkill1Cost_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSkill1BackRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSkill1Back_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSkill1BackCD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSkill1BackCD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSkillBackTip_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSkill2_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSkill2CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSkill2CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeySkill2_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goKeySkill2_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSkill2Cost_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goUltimate_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgUltimateCD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textUltimateCD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyUltimate_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgUltimateCost_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goProp1_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgProp1CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textProp1CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyProp1_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goProp2_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgProp2CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textProp2CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyProp2_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goProp3_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgProp3CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textProp3CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyProp3_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goProp4_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgProp4CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textProp4CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyProp4_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goProp5_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgProp5CD_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textProp5CD_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textKeyProp5_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textResurge_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSummonUnitHPItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_srItemRoot_Public_get_ScrollRect_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSummonUnitHPRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goEffectRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goMonst_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goMonstCount1_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textMonstCount1_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goMonstCount2_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textMonstCount2_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textDownTime2Effect_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		public Info(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Static constructor: the runtime runs it once, before the first access to any static
 		/// member of Info, so every native method pointer below is resolved before any wrapper

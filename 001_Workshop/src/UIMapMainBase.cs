@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -13,6 +14,18 @@ public partial class UIMapMainBase : UIBase
     public MonthTip monthTip;
     public Task task;
     public MonthLog monthLog;
+
+    public UIMapMainBase()
+    {
+    }
+
+    /// <summary>
+    /// Over the native object of a screen built on this one (UIMapMain).
+    /// </summary>
+    public UIMapMainBase(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 
     public partial class GridInfo
     {

@@ -545,7 +545,7 @@ public class UIMartialRealizeBase : UIBase
     /// object to initialize.
     /// </summary>
     [CallerCount(5)]
-    public UIMartialRealizeBase() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMartialRealizeBase>.NativeClassPtr))
+    public unsafe UIMartialRealizeBase() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMartialRealizeBase>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
         // Runs the native constructor body, which the allocation alone does not run. A native

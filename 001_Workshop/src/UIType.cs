@@ -452,4 +452,11 @@ public abstract partial class UIType : Il2CppSystem.Object
 	/// is first called, since a zero handle cannot be invoked.
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_GetUIType_Public_Static_UITypeBase_String_0;
+
+	static UIType()
+	{
+		Il2CppClassPointerStore<UIType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIType");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIType>.NativeClassPtr);
+		UIType.NativeMethodInfoPtr_GetUIType_Public_Static_UITypeBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIType>.NativeClassPtr, false, "GetUIType", "UIType.UITypeBase", "System.String");
+	}
 }

@@ -1,7 +1,7 @@
 // Stand-in for Unity's UI package (UnityEngine.UI.dll, namespace UnityEngine.UI): the widgets the
-// screens hold (Text, Image, RawImage, Button, Toggle, Slider, Scrollbar, ScrollRect, InputField)
-// and GraphicRaycaster, with their bases. Wrappers over a native pointer, as the unhollower makes
-// them; the engine state they read is kept behind the pointer by the stand-in runtime.
+// screens hold (Text, Image, RawImage, Button, Toggle, Slider, Scrollbar, ScrollRect, InputField),
+// GraphicRaycaster and CanvasScaler, with their bases. Wrappers over a native pointer, as the
+// unhollower makes them; the engine state they read is kept behind the pointer by the stand-in runtime.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine.EventSystems;
@@ -97,5 +97,12 @@ namespace UnityEngine.UI
         static GraphicRaycaster() => Il2CppClassPointerStore<GraphicRaycaster>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "GraphicRaycaster");
 
         public GraphicRaycaster(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class CanvasScaler : UIBehaviour
+    {
+        static CanvasScaler() => Il2CppClassPointerStore<CanvasScaler>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "CanvasScaler");
+
+        public CanvasScaler(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -29,6 +29,13 @@ public static class ArtifactSpriteModelExtensions
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    static ArtifactSpriteModelExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArtifactSpriteModelExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_SetFace_Public_Static_Void_ArtifactSpriteModel_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetFace", "System.Void", "ArtifactSpriteModel", "System.String");
+    }
+
     [ObfuscatedName("ArtifactSpriteModelExtensions/<>c__DisplayClass0_0")]
     public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
     {
@@ -105,6 +112,16 @@ public static class ArtifactSpriteModelExtensions
                 byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
                 *(int*)fieldAddress = value;
             }
+        }
+
+        static __c__DisplayClass0_0()
+        {
+            Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArtifactSpriteModelExtensions"), "<>c__DisplayClass0_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass0_0>.NativeClassPtr);
+            NativeFieldInfoPtr_model = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass0_0>.NativeClassPtr, "model");
+            NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass0_0>.NativeClassPtr, "value");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__SetClose_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "<SetClose>b__0", "System.Void");
         }
     }
 }

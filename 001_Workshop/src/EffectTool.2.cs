@@ -1,4 +1,5 @@
 using System;
+using com.evvelio.stackix;
 using System.Collections.Generic;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
@@ -462,5 +463,17 @@ public abstract partial class EffectTool : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__AddDynInt_b__0_Internal_Int32_0;
+
+		static __c__DisplayClass22_0()
+		{
+			UnhollowerBaseLib.Il2CppClassPointerStore<EffectTool.__c__DisplayClass22_0>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<EffectTool>.NativeClassPtr, "<>c__DisplayClass22_0");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<EffectTool.__c__DisplayClass22_0>.NativeClassPtr);
+			NativeFieldInfoPtr_value = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<EffectTool.__c__DisplayClass22_0>.NativeClassPtr, "value");
+		}
+
+		public __c__DisplayClass22_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -177,6 +177,13 @@ public abstract partial class EffectTool : Il2CppSystem.Object
 		/// </summary>
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<EffectTool.__c__DisplayClass86_0>.NativeClassPtr));
+
+		private static readonly IntPtr NativeFieldInfoPtr_effect;
+		private static readonly IntPtr NativeFieldInfoPtr_attackUnit;
+		private static readonly IntPtr NativeFieldInfoPtr_hitUnit;
+		private static readonly IntPtr NativeFieldInfoPtr_hitData;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__EffectHit_b__0_Internal_Void_DynInt_0;
 	}
 
 	// Nested type

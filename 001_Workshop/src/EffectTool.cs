@@ -404,4 +404,30 @@ public abstract partial class EffectTool : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_CopyUnitAttr_Public_Static_Void_UnitCtrlBase_UnitCtrlBase_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CreateUnitCopySummon_Public_Static_UnitCtrlBase_UnitCtrlBase_UnitCtrlBase_UnitType_Vector2_Int32_Boolean_0;
+
+	static EffectTool()
+	{
+		Il2CppClassPointerStore<EffectTool>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EffectTool");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EffectTool>.NativeClassPtr);
+		NativeMethodInfoPtr_DelEffectLayer_Public_Static_Void_List_1_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "DelEffectLayer", "System.Void", "System.Collections.Generic.List<System.Object[]>");
+		NativeMethodInfoPtr_GetEffectLayer_Public_Static_Int32_List_1_EffectBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetEffectLayer", "System.Int32", "System.Collections.Generic.List<EffectBase>");
+		NativeMethodInfoPtr_AddEffect_Public_Static_List_1_EffectBase_EffectBase_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "AddEffect", "System.Collections.Generic.List<EffectBase>", "EffectBase", "UnitCtrlBase", "System.String");
+		NativeMethodInfoPtr_AddEffect_Public_Static_List_1_EffectBase_EffectBase_List_1_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "AddEffect", "System.Collections.Generic.List<EffectBase>", "EffectBase", "System.Collections.Generic.List<UnitCtrlBase>", "System.String");
+		NativeMethodInfoPtr_DelUnitDynInt_Public_Static_Void_List_1_UnitCtrlBase_List_1_Object_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "DelUnitDynInt", "System.Void", "System.Collections.Generic.List<UnitCtrlBase>", "System.Collections.Generic.List<System.Object>", "System.Int32[]");
+		NativeMethodInfoPtr_DelDynInt_Public_Static_Void_List_1_DynInt_List_1_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "DelDynInt", "System.Void", "System.Collections.Generic.List<DynInt>", "System.Collections.Generic.List<System.Object>");
+		NativeMethodInfoPtr_GetEffects_Public_Static_List_1_EffectBase_List_1_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetEffects", "System.Collections.Generic.List<EffectBase>", "System.Collections.Generic.List<UnitCtrlBase>", "System.String");
+		NativeMethodInfoPtr_GetEffects_Public_Static_List_1_EffectBase_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetEffects", "System.Collections.Generic.List<EffectBase>", "UnitCtrlBase", "System.String");
+		NativeMethodInfoPtr_GetEffectValue_Public_Static_DynInt_EffectBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetEffectValue", "DynInt", "EffectBase", "System.String");
+		NativeMethodInfoPtr_GetRangeValue_Public_Static_Int32_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetRangeValue", "System.Int32", "UnitCtrlBase", "System.String");
+		NativeMethodInfoPtr_IsMonstUnitType_Public_Static_Boolean_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "IsMonstUnitType", "System.Boolean", "UnitCtrlBase", "System.String");
+		NativeMethodInfoPtr_IsMonstUnitType_Public_Static_Boolean_UnitCtrlBase_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "IsMonstUnitType", "System.Boolean", "UnitCtrlBase", "System.Int32[]");
+		NativeMethodInfoPtr_IsUnitType_Public_Static_Boolean_EffectBase_UnitCtrlBase_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "IsUnitType", "System.Boolean", "EffectBase", "UnitCtrlBase", "System.String", "System.String");
+		NativeMethodInfoPtr_IsMonstID_Public_Static_Boolean_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "IsMonstID", "System.Boolean", "UnitCtrlBase", "System.String");
+		NativeMethodInfoPtr_IsMonstTagType_Public_Static_Boolean_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "IsMonstTagType", "System.Boolean", "UnitCtrlBase", "System.String");
+		NativeMethodInfoPtr_EffectHit_Public_Static_HitData_EffectBase_HitData_UnitCtrlBase_Action_1_HitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "EffectHit", "MartialTool.HitData", "EffectBase", "MartialTool.HitData", "UnitCtrlBase", "System.Action<MartialTool.HitData>");
+		NativeMethodInfoPtr_CreateEffect_Public_Static_Void_EffectBase_String_List_1_UnitCtrlBase_Action_1_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "CreateEffect", "System.Void", "EffectBase", "System.String", "System.Collections.Generic.List<UnitCtrlBase>", "System.Action<UnityEngine.GameObject>");
+		NativeMethodInfoPtr_CreateEffect_Public_Static_Void_EffectBase_String_UnitCtrlBase_Action_1_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "CreateEffect", "System.Void", "EffectBase", "System.String", "UnitCtrlBase", "System.Action<UnityEngine.GameObject>");
+		NativeMethodInfoPtr_GetUnitToMouseDire_Private_Static_Vector2_EffectBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetUnitToMouseDire", "UnityEngine.Vector2", "EffectBase");
+		NativeMethodInfoPtr_CopyUnitAttr_Public_Static_Void_UnitCtrlBase_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "CopyUnitAttr", "System.Void", "UnitCtrlBase", "UnitCtrlBase");
+	}
 }

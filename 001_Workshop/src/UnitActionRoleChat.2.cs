@@ -374,5 +374,23 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
 		private static readonly System.IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__3_Internal_Void_0;
 
 		private static readonly System.IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__23_Internal_Void_0;
+
+		static __c__DisplayClass17_0()
+		{
+			Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, "<>c__DisplayClass17_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_dramaData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, "dramaData");
+			NativeFieldInfoPtr___9__14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, "<>9__14");
+			NativeFieldInfoPtr___9__17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, "<>9__17");
+			NativeFieldInfoPtr___9__20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, "<>9__20");
+			NativeFieldInfoPtr___9__23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, "<>9__23");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass17_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		public __c__DisplayClass17_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

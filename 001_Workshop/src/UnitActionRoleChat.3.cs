@@ -89,6 +89,13 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
 				UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__22), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_feedback1030;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass17_0_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__22;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__21_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__22_Internal_Void_0;
 	}
 
 	[UnhollowerBaseLib.Attributes.ObfuscatedName("UnitActionRoleChat/<>c__DisplayClass18_0")]
@@ -354,6 +361,21 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
 			void** __args = null;
 			IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NPCToPlayerAction_b__5_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
+		}
+
+		static __c__DisplayClass18_2()
+		{
+			Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass18_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, "<>c__DisplayClass18_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass18_2>.NativeClassPtr);
+			NativeFieldInfoPtr_selectState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass18_2>.NativeClassPtr, "selectState");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass18_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass18_2>.NativeClassPtr, "CS$<>8__locals1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass18_2>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__NPCToPlayerAction_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass18_2>.NativeClassPtr, false, "<NPCToPlayerAction>b__5", "System.Void");
+		}
+
+		public __c__DisplayClass18_2(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

@@ -107,7 +107,13 @@ Il2CppClassPointerStore<__c__DisplayClass18_5>.NativeClassPtr = UnhollowerBaseLi
 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass18_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 }
         }
-    
+
+        private static readonly IntPtr NativeMethodInfoPtr__NPCToPlayerAction_b__15_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__NPCToPlayerAction_b__16_Internal_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_selectState;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass18_0_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__NPCToPlayerAction_b__14_Internal_Void_0;
     }
     
     [UnhollowerBaseLib.Attributes.ObfuscatedName("UnitActionRoleChat/<>c__DisplayClass18_6")]

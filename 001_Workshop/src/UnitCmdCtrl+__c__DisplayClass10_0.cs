@@ -106,5 +106,29 @@ public partial class UnitCmdCtrl : EffectCmdBase
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cor)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_enemyUnit;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_dur;
+		private static readonly IntPtr NativeFieldInfoPtr_targetCtrl;
+		private static readonly IntPtr NativeFieldInfoPtr_oldPosi;
+		private static readonly IntPtr NativeFieldInfoPtr_cor;
+
+		static __c__DisplayClass10_0()
+		{
+			Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitCmdCtrl>.NativeClassPtr, "<>c__DisplayClass10_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr);
+			NativeFieldInfoPtr_enemyUnit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr, "enemyUnit");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_dur = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr, "dur");
+			NativeFieldInfoPtr_targetCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr, "targetCtrl");
+			NativeFieldInfoPtr_oldPosi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr, "oldPosi");
+			NativeFieldInfoPtr_cor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass10_0>.NativeClassPtr, "cor");
+		}
+
+		public __c__DisplayClass10_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -25,5 +25,18 @@ public partial class UnitCmdCtrl : EffectCmdBase
 		private static readonly IntPtr NativeMethodInfoPtr__LockMousePosi_b__1_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__LockMousePosi_b__2_Internal_Void_0;
+
+		static __c__DisplayClass20_0()
+		{
+			Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitCmdCtrl>.NativeClassPtr, "<>c__DisplayClass20_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass20_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass20_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_cor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCmdCtrl.__c__DisplayClass20_0>.NativeClassPtr, "cor");
+		}
+
+		public __c__DisplayClass20_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

@@ -59,6 +59,11 @@ public partial class UnitCondition : Il2CppSystem.Object
 			UnitCondition.__c__DisplayClass27_0.NativeMethodInfoPtr__IsFairyHaveItem_b__0_Internal_Boolean_EquipData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass27_0>.NativeClassPtr, 100694773);
 			UnitCondition.__c__DisplayClass27_0.NativeMethodInfoPtr__IsFairyHaveItem_b__1_Internal_Boolean_EquipData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass27_0>.NativeClassPtr, 100694774);
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_values;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__IsFairyHaveItem_b__0_Internal_Boolean_EquipData_0;
+		private static readonly IntPtr NativeMethodInfoPtr__IsFairyHaveItem_b__1_Internal_Boolean_EquipData_0;
 	}
 
 	/// <summary>
@@ -390,6 +395,22 @@ public partial class UnitCondition : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitCondition.__c__DisplayClass74_0.NativeMethodInfoPtr__CheckLogOneUnit_b__1_Internal_Boolean_Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		static __c__DisplayClass74_0()
+		{
+			Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, "<>c__DisplayClass74_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr);
+			NativeFieldInfoPtr_month = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr, "month");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__CheckLogOneUnit_b__0_Internal_Boolean_LogItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr, false, "<CheckLogOneUnit>b__0", "System.Boolean", "DataUnitLog.LogData.LogItemData");
+			NativeMethodInfoPtr__CheckLogOneUnit_b__1_Internal_Boolean_Data_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass74_0>.NativeClassPtr, false, "<CheckLogOneUnit>b__1", "System.Boolean", "DataUnitLog.LogData.Data");
+		}
+
+		public __c__DisplayClass74_0(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

@@ -360,4 +360,56 @@ public partial class UnitCondition : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_ItemUse_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MoreDialogue_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EquipMartial_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GradePhase_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbStand_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbcStand_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbSchool_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbFamily_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbRelation_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbClose_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_XxClose_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbShareFamily_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbShareRelation_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbRelationCoincide_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BcRelationType_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AcSchoolPost_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AcSchoolCount_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbSchoolClose_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbGrade_Public_Boolean_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AbSchoolPost_Public_Boolean_ArrayOf_0;
+
+	static UnitCondition()
+	{
+		Il2CppClassPointerStore<UnitCondition>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnitCondition");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr);
+		NativeMethodInfoPtr_ItemUse_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "ItemUse", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_MoreDialogue_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "MoreDialogue", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_EquipMartial_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "EquipMartial", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_GradePhase_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "GradePhase", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbStand_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbStand", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbcStand_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbcStand", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbSchool_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbSchool", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbFamily_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbFamily", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbRelation_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbRelation", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbClose_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbClose", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_XxClose_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "XxClose", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbShareFamily_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbShareFamily", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbShareRelation_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbShareRelation", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbRelationCoincide_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbRelationCoincide", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_BcRelationType_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "BcRelationType", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AcSchoolPost_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AcSchoolPost", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AcSchoolCount_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AcSchoolCount", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbSchoolClose_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbSchoolClose", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbGrade_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbGrade", "System.Boolean", "System.String[]");
+		NativeMethodInfoPtr_AbSchoolPost_Public_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, false, "AbSchoolPost", "System.Boolean", "System.String[]");
+	}
+
+	public UnitCondition(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

@@ -525,5 +525,21 @@ public partial class WorldUnitDynData : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(nativeException);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
+
+        public __c__DisplayClass100_1(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    static WorldUnitDynData()
+    {
+        Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitDynData");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr);
+    }
+
+    public WorldUnitDynData(IntPtr pointer)
+        : base(pointer)
+    {
     }
 }

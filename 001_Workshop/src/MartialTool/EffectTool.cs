@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace MartialTool;
+using static MartialTool;
 
 public abstract partial class EffectTool : Il2CppSystem.Object
 {

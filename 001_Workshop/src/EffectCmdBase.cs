@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// Base of the battle effects that run commands.
+/// </summary>
+public class EffectCmdBase : EffectBase
+{
+	static EffectCmdBase()
+	{
+		Il2CppClassPointerStore<EffectCmdBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EffectCmdBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EffectCmdBase>.NativeClassPtr);
+	}
+
+	public EffectCmdBase(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

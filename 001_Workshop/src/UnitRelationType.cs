@@ -1,0 +1,6 @@
+/// <summary>
+/// Kinds of relation between two units.
+/// </summary>
+public enum UnitRelationType
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Kinds of battle units.
+/// </summary>
+public enum UnitType
+{
+}

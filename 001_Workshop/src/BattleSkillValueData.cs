@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// The values of a battle skill.
+/// Values of a battle skill.
 /// </summary>
 public class BattleSkillValueData : Il2CppSystem.Object
 {

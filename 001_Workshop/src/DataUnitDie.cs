@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// The record of the units that have died.
+/// Records of units that died.
 /// </summary>
 public class DataUnitDie : Il2CppSystem.Object
 {
@@ -18,14 +18,14 @@ public class DataUnitDie : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// The record of one dead unit.
+	/// The record of one unit that died.
 	/// </summary>
 	public class DieData : Il2CppSystem.Object
 	{
 		static DieData()
 		{
-			Il2CppClassPointerStore<DataUnitDie.DieData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitDie>.NativeClassPtr, "DieData");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnitDie.DieData>.NativeClassPtr);
+			Il2CppClassPointerStore<DieData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitDie>.NativeClassPtr, "DieData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DieData>.NativeClassPtr);
 		}
 
 		public DieData(IntPtr pointer)

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// A unit's log: what happened to it and around it, kept as log data.
+/// A unit's log.
 /// </summary>
 public class DataUnitLog : Il2CppSystem.Object
 {
@@ -18,14 +18,14 @@ public class DataUnitLog : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// One kind of log of a unit.
+	/// The log's entries.
 	/// </summary>
 	public class LogData : Il2CppSystem.Object
 	{
 		static LogData()
 		{
-			Il2CppClassPointerStore<DataUnitLog.LogData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitLog>.NativeClassPtr, "LogData");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnitLog.LogData>.NativeClassPtr);
+			Il2CppClassPointerStore<LogData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitLog>.NativeClassPtr, "LogData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LogData>.NativeClassPtr);
 		}
 
 		public LogData(IntPtr pointer)
@@ -34,14 +34,14 @@ public class DataUnitLog : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// One item of a log.
+		/// One item of a log entry.
 		/// </summary>
 		public class LogItemData : Il2CppSystem.Object
 		{
 			static LogItemData()
 			{
-				Il2CppClassPointerStore<DataUnitLog.LogData.LogItemData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitLog.LogData>.NativeClassPtr, "LogItemData");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnitLog.LogData.LogItemData>.NativeClassPtr);
+				Il2CppClassPointerStore<LogItemData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitLog.LogData>.NativeClassPtr, "LogItemData");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LogItemData>.NativeClassPtr);
 			}
 
 			public LogItemData(IntPtr pointer)
@@ -51,14 +51,14 @@ public class DataUnitLog : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// One entry of a log.
+		/// One entry of the log.
 		/// </summary>
 		public class Data : Il2CppSystem.Object
 		{
 			static Data()
 			{
-				Il2CppClassPointerStore<DataUnitLog.LogData.Data>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitLog.LogData>.NativeClassPtr, "Data");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnitLog.LogData.Data>.NativeClassPtr);
+				Il2CppClassPointerStore<Data>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnitLog.LogData>.NativeClassPtr, "Data");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Data>.NativeClassPtr);
 			}
 
 			public Data(IntPtr pointer)

@@ -2,9 +2,9 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Base of the commands that battle effects carry out.
+/// Base of the battle effects that run commands.
 /// </summary>
-public class EffectCmdBase : Il2CppSystem.Object
+public class EffectCmdBase : EffectBase
 {
 	static EffectCmdBase()
 	{

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Base of the triggers of the game's guide (tutorial) steps.
+/// Base of the triggers of the tutorial guide's steps.
 /// </summary>
 public class GuideTriggerBase : Il2CppSystem.Object
 {

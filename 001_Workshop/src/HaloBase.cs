@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Base of the halos around battle units.
+/// Settings of a halo that a HaloCtrl shows.
 /// </summary>
 public class HaloBase : Il2CppSystem.Object
 {

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// An artifact prop in battle.
+/// An artifact prop of a unit.
 /// </summary>
 public class PropItemArtifact : Il2CppSystem.Object
 {

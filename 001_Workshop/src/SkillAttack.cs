@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// An attack skill a battle unit casts.
+/// An attack skill of a battle unit.
 /// </summary>
 public class SkillAttack : Il2CppSystem.Object
 {

@@ -5,6 +5,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
+using static MartialTool;
+
 public abstract partial class EffectTool : Il2CppSystem.Object
 {
 	[CallerCount(2)]

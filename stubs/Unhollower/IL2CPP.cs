@@ -23,6 +23,9 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
             StandInRuntime.Handle("method:" + StandInRuntime.NameOf(clazz) + "#" + token);
 
+        /// <summary>The same method handle for a token written as an unsigned number.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, unchecked((int)token));
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             StandInRuntime.Handle("method:" + StandInRuntime.NameOf(clazz) + "::" + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
 

@@ -1,5 +1,6 @@
 // Stand-in for UnhollowerRuntimeLib: native types of wrapper types, and native delegates made
-// from managed ones (the managed delegate runs when the native one is invoked).
+// from managed ones (the managed delegate runs when the native one is invoked); and
+// UnhollowerBaseLib.Runtime: the Unity version handler and the version-specific native structs.
 using System;
 using UnhollowerBaseLib;
 
@@ -36,5 +37,32 @@ namespace UnhollowerBaseLib.Runtime
     /// <summary>Handles the layout differences between Unity versions; the stand-in has one layout.</summary>
     public static class UnityVersionHandler
     {
+    }
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Class
+{
+    /// <summary>A native class struct of one Unity version's layout; the stand-in has one layout.</summary>
+    public interface INativeClassStruct
+    {
+        IntPtr Pointer { get; }
+    }
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo
+{
+    /// <summary>A native field info struct of one Unity version's layout.</summary>
+    public interface INativeFieldInfoStruct
+    {
+        IntPtr Pointer { get; }
+    }
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo
+{
+    /// <summary>A native method info struct of one Unity version's layout.</summary>
+    public interface INativeMethodInfoStruct
+    {
+        IntPtr Pointer { get; }
     }
 }

@@ -6,9 +6,7 @@ using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UnityEngine.Rendering;
 using UnityEngine.Networking;
-using UnityEngine.U2D;
 using Random = UnityEngine.Random;
 
 public partial class UIBattleInfoInfo : UIBattleInfoBase.Info

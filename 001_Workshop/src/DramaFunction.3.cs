@@ -2,8 +2,6 @@ using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using static DataProps;
-using GameCore;
-using OutGameParts;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

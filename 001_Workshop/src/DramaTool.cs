@@ -1,15 +1,8 @@
 using System;
 using com.evvelio.stackix;
 using System.Runtime.InteropServices;
-using ConfData;
-using ELLELIA;
-using ELLELIA.Debug;
-using ELLELIA.Helpers;
-using ELLELIA.Lang;
 using DG.Tweening;
-using WelroZo;
 using Il2CppSystem.Collections.Generic;
-using JSONInfo;
 using static UIType;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,3 +1,4 @@
+using com.evvelio.stackix;
 using UnhollowerBaseLib.Attributes;
 
 public partial class DataProps : Il2CppSystem.Object

@@ -1,43 +1,18 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameDataEditor;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using BlackMagicManaged;
-using DarkTonic.MasterAudio;
-using DataProps;
-using DB;
 using DG.Tweening;
-using DigDigDig;
-using DigDigDig.Merge;
-using DigDigDig.Utility;
-using HedgehogTeam.EasyTouch;
-using I2.Loc;
-using LuaInterface;
-using LZ4;
-using MapEditor;
 using Newtonsoft.Json;
 using TMPro;
-using UI;
-using UIEditor;
 using UnityEngine;
-using UnityEngine.AI;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.UI.Extensions;
-using UnityStandardAssets.ImageEffects;
-using SydaTia.Game;
 
 public partial class UIPropInfo : UIPropInfoBase
 {
-	/// <summary>
-	/// Native field handle used by onOptionCall to locate its slot inside the native panel object.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_onOptionCall;
-
 	/// <summary>
 	/// Callback for option clicks. Reads and writes go straight to native memory, so the value is
 	/// shared with native code that uses the same field.
@@ -65,8 +40,6 @@ public partial class UIPropInfo : UIPropInfoBase
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_propData;
-
 	/// <summary>
 	/// Same access pattern as onOptionCall: the getter wraps a fresh managed object each time, and
 	/// the setter stores through the write barrier.
@@ -86,8 +59,6 @@ public partial class UIPropInfo : UIPropInfoBase
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_unit;
-
 	/// <summary>
 	/// Same access pattern as propData. An unset field reads as null.
 	/// </summary>
@@ -105,8 +76,6 @@ public partial class UIPropInfo : UIPropInfoBase
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unit), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_isOperation;
 
 	public unsafe bool isOperation
 	{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using com.evvelio.stackix;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
@@ -78,7 +79,7 @@ public partial class UIPropInfo : UIPropInfoBase
 		/// with no constructor run would leave the native fields unset.
 		/// </summary>
 		[CallerCount(15097)]
-		public __c()
+		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
@@ -364,6 +365,36 @@ public partial class UIPropInfo : UIPropInfoBase
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		/// <summary>
+		/// Binds the field handles the properties above read; the link to the outer closure object
+		/// is the native field CS$&lt;&gt;8__locals6.
+		/// </summary>
+		static __c__DisplayClass8_7()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, "<>c__DisplayClass8_7");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr);
+			NativeFieldInfoPtr_areaID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr, "areaID");
+			NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr, "time");
+			NativeFieldInfoPtr_cor1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr, "cor1");
+			NativeFieldInfoPtr_onOpenPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr, "onOpenPoint");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_7>.NativeClassPtr, "CS$<>8__locals6");
+		}
+
+		public __c__DisplayClass8_7(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_areaID;
+
+		private static readonly IntPtr NativeFieldInfoPtr_time;
+
+		private static readonly IntPtr NativeFieldInfoPtr_cor1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_onOpenPoint;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0;
 	}
 
 	/// <summary>
@@ -421,7 +452,7 @@ public partial class UIPropInfo : UIPropInfoBase
 		}
 
 		[CallerCount(15097)]
-		public __c__DisplayClass8_8()
+		public unsafe __c__DisplayClass8_8()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_8>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);

@@ -549,7 +549,8 @@ public partial class UIUpGradeBase : UIBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// No arguments are passed. The native getter's return value is the object pointer
 				// itself, or zero.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_upGrade_Public_get_UIUpGrade_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+				IntPtr exc = IntPtr.Zero;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_upGrade_Public_get_UIUpGrade_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				// Checked before the result is used, so a failed native getter never yields a
 				// wrapper.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -618,7 +619,8 @@ public partial class UIUpGradeBase : UIBase
 			*(IntPtr*)((nuint)ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(transform);
 			// The stack-allocated argument array lives only until this method returns. The native
 			// call completes first, so the pointer is still valid while it runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -626,7 +628,8 @@ public partial class UIUpGradeBase : UIBase
 		public unsafe GradeList()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GradeList>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -60,7 +60,8 @@ public partial class UIUpGradeBase : UIBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method is looked up on the object's own class each call. An override in a subclass
 		// runs instead of the base Init.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// A managed exception thrown inside the native call comes back through exc and is rethrown
 		// here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -84,7 +85,8 @@ public partial class UIUpGradeBase : UIBase
 	public unsafe UIUpGradeBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIUpGradeBase>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,5 +1,4 @@
 using System;
-using Il2CppSystem.ComponentModel;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 
 public partial class UIPropInfo : UIPropInfoBase
 {
-	[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UIPropInfo/<>c__DisplayClass8_0")]
 	public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Action __9__34

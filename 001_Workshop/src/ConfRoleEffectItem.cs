@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// One row of the role effect table.
+/// One row of the role effect table (ConfRoleEffectBase).
 /// </summary>
 public class ConfRoleEffectItem : ConfBaseItem
 {

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Helpers that fill the icons of items, martial arts and units on the screens.
+/// Helpers that fill icon items; PropsInfoData is what an icon shows of a prop.
 /// </summary>
 public class UIIconTool : Il2CppSystem.Object
 {
@@ -18,7 +18,7 @@ public class UIIconTool : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// What an item's icon shows: the data the icon is drawn from.
+	/// What an icon shows of a prop (name, icon, quality, description).
 	/// </summary>
 	public class PropsInfoData : Il2CppSystem.Object
 	{

@@ -1,6 +1,6 @@
 using System;
-using System.Collections.Generic;
 using com.evvelio.stackix;
+using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
 using com.evvelio.stackix;
+using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// The mini map screen, built on the panel UIMinMapBase holds.
+/// The small map screen.
 /// </summary>
 public class UIMinMap : UIMinMapBase
 {

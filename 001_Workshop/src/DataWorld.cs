@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// The world's saved data.
+/// The saved data of the world.
 /// </summary>
 public class DataWorld : Il2CppSystem.Object
 {

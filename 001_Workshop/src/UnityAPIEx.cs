@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 
-public static class UnityAPIEx
+public static partial class UnityAPIEx
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetComponentOrAdd_Public_Static_T_GameObject_0;
 
@@ -400,7 +400,7 @@ public static class UnityAPIEx
 	/// direction.
 	/// </summary>
 	[ObfuscatedName("UnityAPIEx/<>c__DisplayClass13_0`1")]
-	public sealed class __c__DisplayClass13_0<T> : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass13_0<T> : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_getValue;
 
@@ -482,7 +482,7 @@ public static class UnityAPIEx
 	/// Native closure for DOTextNumber, holding the start value and the Text it writes to.
 	/// </summary>
 	[ObfuscatedName("UnityAPIEx/<>c__DisplayClass29_0")]
-	public sealed class __c__DisplayClass29_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_startV;
 
@@ -572,17 +572,17 @@ public static class UnityAPIEx
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_GetComponentOrAdd_Public_Static_T_GameObject_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_GetComponentOrAdd_Public_Static_T_GameObject_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_DestroyComponents_Public_Static_Void_Transform_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_DestroyComponents_Public_Static_Void_Transform_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetComponentInParentContainSelf_Public_Static_T_Transform_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_GetComponentInParentContainSelf_Public_Static_T_Transform_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_List_1_T_ReturnAction_2_Single_T_Boolean_0<T>
@@ -592,17 +592,17 @@ public static class UnityAPIEx
 
 	private sealed class MethodInfoStoreGeneric_RemoveOne_Public_Static_Void_List_1_T_ReturnAction_2_Boolean_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_RemoveOne_Public_Static_Void_List_1_T_ReturnAction_2_Boolean_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_RemoveRepet_Public_Static_Void_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_RemoveRepet_Public_Static_Void_List_1_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_RemoveAll_Public_Static_Void_List_1_T_ReturnAction_2_Boolean_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_RemoveAll_Public_Static_Void_List_1_T_ReturnAction_2_Boolean_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Contains_Public_Static_Boolean_IList_1_T_T_0<T>
@@ -612,41 +612,41 @@ public static class UnityAPIEx
 
 	private sealed class MethodInfoStoreGeneric_Contains_Public_Static_Boolean_IList_1_T_ReturnAction_2_Boolean_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_Contains_Public_Static_Boolean_IList_1_T_ReturnAction_2_Boolean_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetItemIndex_Public_Static_Int32_IList_1_T_ReturnAction_2_Boolean_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_GetItemIndex_Public_Static_Int32_IList_1_T_ReturnAction_2_Boolean_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetItem_Public_Static_T_IList_1_T_ReturnAction_2_Boolean_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_GetItem_Public_Static_T_IList_1_T_ReturnAction_2_Boolean_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetItems_Public_Static_List_1_T_IList_1_T_ReturnAction_2_Boolean_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_GetItems_Public_Static_List_1_T_IList_1_T_ReturnAction_2_Boolean_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_To_Public_Static_List_1_T1_IList_1_T2_ReturnAction_2_T1_T2_0<T1, T2>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_To_Public_Static_List_1_T1_IList_1_T2_ReturnAction_2_T1_T2_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_AddRange_Public_Static_Void_IList_1_T1_IList_1_T2_ReturnAction_2_T1_T2_0<T1, T2>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_AddRange_Public_Static_Void_IList_1_T1_IList_1_T2_ReturnAction_2_T1_T2_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_RemoveAll_Public_Static_Void_Dictionary_2_T1_T2_ReturnAction_3_Boolean_T1_T2_0<T1, T2>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_RemoveAll_Public_Static_Void_Dictionary_2_T1_T2_ReturnAction_3_Boolean_T1_T2_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_EndIndex_Public_Static_T_IList_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityAPIEx.NativeMethodInfoPtr_EndIndex_Public_Static_T_IList_1_T_0, UnityAPIEx.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

@@ -1,0 +1,6 @@
+/// <summary>
+/// Kinds of the parts (sub-buildings) of a map building.
+/// </summary>
+public enum MapBuildSubType
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Posts a member can hold in a school.
+/// </summary>
+public enum SchoolPostType
+{
+}

@@ -4,7 +4,6 @@ using UnityEngine;
 using System;
 using com.evvelio.stackix;
 using Il2CppSystem.Collections.Generic;
-using MTFramework;
 
 public partial class ConfMgrVariantBase : Il2CppSystem.Object
 {

@@ -3,6 +3,8 @@ using ProtoBuf;
 
 public class ConfSchoolAdvantage : ConfSchoolAdvantageBase
 {
+	public ConfSchoolAdvantage(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// This list has no initializer, so it stays null until something assigns it.
 	/// </summary>

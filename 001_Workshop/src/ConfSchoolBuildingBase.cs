@@ -7,6 +7,9 @@ using Newtonsoft.Json;
 
 public class ConfSchoolBuildingBase : ConfBase
 {
+    public ConfSchoolBuildingBase() { }
+    public ConfSchoolBuildingBase(IntPtr pointer) : base(pointer) { }
+
     public List<ConfSchoolBuildingItem> allConfList = new List<ConfSchoolBuildingItem>();
 
     public virtual void Init()

@@ -23,6 +23,8 @@ public class ConfTownHotelBase : ConfBase
     {
     }
 
+    public ConfTownHotelBase(System.IntPtr pointer) : base(pointer) { }
+
     // Token: 0x040016F6 RID: 5878
     private List<ConfTownHotelItem> allConfList;
 }

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.artifactSpriteEquip gives.
+/// </summary>
+public class ConfArtifactSpriteEquip : ConfBase
+{
+	static ConfArtifactSpriteEquip()
+	{
+		Il2CppClassPointerStore<ConfArtifactSpriteEquip>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfArtifactSpriteEquip");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfArtifactSpriteEquip>.NativeClassPtr);
+	}
+
+	public ConfArtifactSpriteEquip(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

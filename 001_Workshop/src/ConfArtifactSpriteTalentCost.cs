@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.artifactSpriteTalentCost gives.
+/// </summary>
+public class ConfArtifactSpriteTalentCost : ConfBase
+{
+	static ConfArtifactSpriteTalentCost()
+	{
+		Il2CppClassPointerStore<ConfArtifactSpriteTalentCost>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfArtifactSpriteTalentCost");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfArtifactSpriteTalentCost>.NativeClassPtr);
+	}
+
+	public ConfArtifactSpriteTalentCost(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.battleFunctionList gives.
+/// </summary>
+public class ConfBattleFunctionList : ConfBase
+{
+	static ConfBattleFunctionList()
+	{
+		Il2CppClassPointerStore<ConfBattleFunctionList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleFunctionList");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleFunctionList>.NativeClassPtr);
+	}
+
+	public ConfBattleFunctionList(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.battleStepEntry gives.
+/// </summary>
+public class ConfBattleStepEntry : ConfBase
+{
+	static ConfBattleStepEntry()
+	{
+		Il2CppClassPointerStore<ConfBattleStepEntry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleStepEntry");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleStepEntry>.NativeClassPtr);
+	}
+
+	public ConfBattleStepEntry(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.dungeonSpecial51 gives.
+/// </summary>
+public class ConfDungeonSpecial51 : ConfBase
+{
+	static ConfDungeonSpecial51()
+	{
+		Il2CppClassPointerStore<ConfDungeonSpecial51>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfDungeonSpecial51");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfDungeonSpecial51>.NativeClassPtr);
+	}
+
+	public ConfDungeonSpecial51(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

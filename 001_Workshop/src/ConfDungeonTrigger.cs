@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.dungeonTrigger gives.
+/// </summary>
+public class ConfDungeonTrigger : ConfBase
+{
+	static ConfDungeonTrigger()
+	{
+		Il2CppClassPointerStore<ConfDungeonTrigger>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfDungeonTrigger");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfDungeonTrigger>.NativeClassPtr);
+	}
+
+	public ConfDungeonTrigger(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.honorHillRankingInit gives.
+/// </summary>
+public class ConfHonorHillRankingInit : ConfBase
+{
+	static ConfHonorHillRankingInit()
+	{
+		Il2CppClassPointerStore<ConfHonorHillRankingInit>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfHonorHillRankingInit");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfHonorHillRankingInit>.NativeClassPtr);
+	}
+
+	public ConfHonorHillRankingInit(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

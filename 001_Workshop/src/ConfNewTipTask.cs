@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.newTipTask gives.
+/// </summary>
+public class ConfNewTipTask : ConfBase
+{
+	static ConfNewTipTask()
+	{
+		Il2CppClassPointerStore<ConfNewTipTask>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNewTipTask");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfNewTipTask>.NativeClassPtr);
+	}
+
+	public ConfNewTipTask(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

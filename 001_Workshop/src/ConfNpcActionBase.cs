@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.npcActionBase gives.
+/// </summary>
+public class ConfNpcActionBase : ConfBase
+{
+	static ConfNpcActionBase()
+	{
+		Il2CppClassPointerStore<ConfNpcActionBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNpcActionBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfNpcActionBase>.NativeClassPtr);
+	}
+
+	public ConfNpcActionBase(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

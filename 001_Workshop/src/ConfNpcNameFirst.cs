@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.npcNameFirst gives.
+/// </summary>
+public class ConfNpcNameFirst : ConfBase
+{
+	static ConfNpcNameFirst()
+	{
+		Il2CppClassPointerStore<ConfNpcNameFirst>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNpcNameFirst");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfNpcNameFirst>.NativeClassPtr);
+	}
+
+	public ConfNpcNameFirst(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.schoolStand gives.
+/// </summary>
+public class ConfSchoolStand : ConfBase
+{
+	static ConfSchoolStand()
+	{
+		Il2CppClassPointerStore<ConfSchoolStand>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfSchoolStand");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfSchoolStand>.NativeClassPtr);
+	}
+
+	public ConfSchoolStand(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

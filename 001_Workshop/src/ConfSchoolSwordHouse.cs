@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.schoolSwordHouse gives.
+/// </summary>
+public class ConfSchoolSwordHouse : ConfBase
+{
+	static ConfSchoolSwordHouse()
+	{
+		Il2CppClassPointerStore<ConfSchoolSwordHouse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfSchoolSwordHouse");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfSchoolSwordHouse>.NativeClassPtr);
+	}
+
+	public ConfSchoolSwordHouse(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.townFactotySellArtifact gives.
+/// </summary>
+public class ConfTownFactotySellArtifact : ConfBase
+{
+	static ConfTownFactotySellArtifact()
+	{
+		Il2CppClassPointerStore<ConfTownFactotySellArtifact>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfTownFactotySellArtifact");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfTownFactotySellArtifact>.NativeClassPtr);
+	}
+
+	public ConfTownFactotySellArtifact(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

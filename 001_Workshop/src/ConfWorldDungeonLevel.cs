@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.worldDungeonLevel gives.
+/// </summary>
+public class ConfWorldDungeonLevel : ConfBase
+{
+	static ConfWorldDungeonLevel()
+	{
+		Il2CppClassPointerStore<ConfWorldDungeonLevel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfWorldDungeonLevel");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfWorldDungeonLevel>.NativeClassPtr);
+	}
+
+	public ConfWorldDungeonLevel(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+/// <summary>
+/// The game's config table that ConfMgrVariantBase.worldParameters gives.
+/// </summary>
+public class ConfWorldParameters : ConfBase
+{
+	static ConfWorldParameters()
+	{
+		Il2CppClassPointerStore<ConfWorldParameters>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfWorldParameters");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfWorldParameters>.NativeClassPtr);
+	}
+
+	public ConfWorldParameters(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -40,10 +40,10 @@ public class UIPropSelectBase : UIBase
             // Reads the reference directly at the native field offset. A fresh wrapper is built on
             // every get, so two reads return different managed objects for the same component;
             // compare them by pointer, not by reference.
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnClose));
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnClose));
             // A zero pointer means the reference is unassigned in the prefab or scene; it is
             // returned as null, and callers must check before use.
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Button(@field) : null;
+            return field != IntPtr.Zero ? new UnityEngine.UI.Button(field) : null;
         }
         set
         {
@@ -58,8 +58,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textTitle1));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Text(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textTitle1));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Text(field) : null;
         }
         set
         {
@@ -71,8 +71,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textInfo));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Text(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textInfo));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Text(field) : null;
         }
         set
         {
@@ -88,8 +88,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srItemRoot1));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.ScrollRect(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srItemRoot1));
+            return field != IntPtr.Zero ? new UnityEngine.UI.ScrollRect(field) : null;
         }
         set
         {
@@ -101,8 +101,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goItemRoot1));
-            return @field != IntPtr.Zero ? new UnityEngine.GameObject(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goItemRoot1));
+            return field != IntPtr.Zero ? new UnityEngine.GameObject(field) : null;
         }
         set
         {
@@ -114,8 +114,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barItem1));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Scrollbar(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barItem1));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Scrollbar(field) : null;
         }
         set
         {
@@ -131,8 +131,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textTitle2));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Text(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textTitle2));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Text(field) : null;
         }
         set
         {
@@ -144,8 +144,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goSelectTip));
-            return @field != IntPtr.Zero ? new UnityEngine.GameObject(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goSelectTip));
+            return field != IntPtr.Zero ? new UnityEngine.GameObject(field) : null;
         }
         set
         {
@@ -157,8 +157,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srItemRoot2));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.ScrollRect(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srItemRoot2));
+            return field != IntPtr.Zero ? new UnityEngine.UI.ScrollRect(field) : null;
         }
         set
         {
@@ -170,8 +170,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goItemRoot2));
-            return @field != IntPtr.Zero ? new UnityEngine.GameObject(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goItemRoot2));
+            return field != IntPtr.Zero ? new UnityEngine.GameObject(field) : null;
         }
         set
         {
@@ -183,8 +183,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barItem2));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Scrollbar(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barItem2));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Scrollbar(field) : null;
         }
         set
         {
@@ -199,8 +199,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnOK));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Button(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnOK));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Button(field) : null;
         }
         set
         {
@@ -212,8 +212,8 @@ public class UIPropSelectBase : UIBase
     {
         get
         {
-            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textOK));
-            return @field != IntPtr.Zero ? new UnityEngine.UI.Text(@field) : null;
+            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textOK));
+            return field != IntPtr.Zero ? new UnityEngine.UI.Text(field) : null;
         }
         set
         {

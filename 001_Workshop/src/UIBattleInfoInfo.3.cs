@@ -137,6 +137,63 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	[ObfuscatedName("UIBattleInfoInfo/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBattleInfoInfo>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__17_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__17_1");
+			NativeFieldInfoPtr___9__17_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__17_2");
+			NativeFieldInfoPtr___9__17_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__17_3");
+			NativeFieldInfoPtr___9__17_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__17_4");
+			NativeFieldInfoPtr___9__25_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_0");
+			NativeFieldInfoPtr___9__28_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_0");
+			NativeFieldInfoPtr___9__28_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_1");
+			NativeFieldInfoPtr___9__28_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_2");
+			NativeFieldInfoPtr___9__29_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__29_0");
+			NativeFieldInfoPtr___9__31_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__31_1");
+			NativeFieldInfoPtr___9__32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__32_0");
+			NativeFieldInfoPtr___9__32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__32_1");
+			NativeFieldInfoPtr___9__32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__32_2");
+			NativeFieldInfoPtr___9__32_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__32_4");
+			NativeFieldInfoPtr___9__33_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__33_0");
+			NativeFieldInfoPtr___9__33_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__33_1");
+			NativeFieldInfoPtr___9__33_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__33_2");
+			NativeFieldInfoPtr___9__33_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__33_4");
+			NativeFieldInfoPtr___9__33_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__33_5");
+			NativeFieldInfoPtr___9__34_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__34_1");
+			NativeFieldInfoPtr___9__35_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__35_1");
+			NativeFieldInfoPtr___9__35_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__35_3");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__Init_b__17_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Init>b__17_1", "System.Void");
+			NativeMethodInfoPtr__Init_b__17_2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Init>b__17_2", "System.Void");
+			NativeMethodInfoPtr__Init_b__17_3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Init>b__17_3", "System.Void");
+			NativeMethodInfoPtr__Init_b__17_4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Init>b__17_4", "System.Void");
+			NativeMethodInfoPtr__OnUpdateMonstCount_b__25_0_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnUpdateMonstCount>b__25_0", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateUI_b__28_0_Internal_Int32_Effect3017_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUI>b__28_0", "System.Int32", "Effect3017");
+			NativeMethodInfoPtr__UpdateUI_b__28_1_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUI>b__28_1", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateUI_b__28_2_Internal_String_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUI>b__28_2", "System.String", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateBossUI_b__29_0_Internal_Single_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateBossUI>b__29_0", "System.Single", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateEffectUnit_b__31_1_Internal_String_DataStruct_3_Int32_List_1_EffectLayer_EffectBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateEffectUnit>b__31_1", "System.String", "DataStruct<System.Int32, System.Collections.Generic.List<EffectDataBase.EffectLayer>, EffectBase>");
+			NativeMethodInfoPtr__UpdateSummonUI_b__32_0_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateSummonUI>b__32_0", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateSummonUI_b__32_1_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateSummonUI>b__32_1", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateSummonUI_b__32_2_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateSummonUI>b__32_2", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateSummonUI_b__32_4_Internal_Void_UnitCtrlBase_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateSummonUI>b__32_4", "System.Void", "UnitCtrlBase", "UnityEngine.GameObject");
+			NativeMethodInfoPtr__UpdateUnitHP_b__33_0_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUnitHP>b__33_0", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateUnitHP_b__33_1_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUnitHP>b__33_1", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateUnitHP_b__33_2_Internal_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUnitHP>b__33_2", "System.Boolean", "UnitCtrlBase");
+			NativeMethodInfoPtr__UpdateUnitHP_b__33_4_Internal_Void_UnitCtrlBase_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUnitHP>b__33_4", "System.Void", "UnitCtrlBase", "UnityEngine.GameObject");
+			NativeMethodInfoPtr__UpdateUnitHP_b__33_5_Internal_Int32_Effect3017_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUnitHP>b__33_5", "System.Int32", "Effect3017");
+			NativeMethodInfoPtr__UpdateUnitFoco_b__34_1_Internal_Void_UnitCtrlBase_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateUnitFoco>b__34_1", "System.Void", "UnitCtrlBase", "UnityEngine.GameObject");
+			NativeMethodInfoPtr__UpdateDialogue_b__35_1_Internal_Void_UnitCtrlBase_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateDialogue>b__35_1", "System.Void", "UnitCtrlBase", "UnityEngine.GameObject");
+			NativeMethodInfoPtr__UpdateDialogue_b__35_3_Internal_Void_UnitCtrlBase_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateDialogue>b__35_3", "System.Void", "UnitCtrlBase", "UnityEngine.GameObject");
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// il2cpp_object_new only allocates the native object. The native constructor is then run
 		/// on it explicitly, and skipping that call would leave the object unconstructed.

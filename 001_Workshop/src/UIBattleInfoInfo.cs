@@ -6,6 +6,64 @@ using UnityEngine.UI;
 
 public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 {
+	private static readonly IntPtr NativeFieldInfoPtr_isOpenBattleExit;
+	private static readonly IntPtr NativeFieldInfoPtr_monstCount;
+	private static readonly IntPtr NativeFieldInfoPtr_textDownTime;
+	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall1;
+	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall2;
+	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall3;
+	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall4;
+	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall5;
+	private static readonly IntPtr NativeFieldInfoPtr_playerUnitData;
+	private static readonly IntPtr NativeFieldInfoPtr_playerUnit;
+	private static readonly IntPtr NativeFieldInfoPtr_bossUnit;
+	private static readonly IntPtr NativeFieldInfoPtr_hpEffectAnim;
+	private static readonly IntPtr NativeFieldInfoPtr_allPropItem;
+	private static readonly IntPtr NativeFieldInfoPtr_allPropItemCDImg;
+	private static readonly IntPtr NativeFieldInfoPtr_allPropItemCDText;
+	private static readonly IntPtr NativeFieldInfoPtr_allMessage;
+	private static readonly IntPtr NativeFieldInfoPtr_goEffectUltimate;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreateUnit_Private_Void_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemoveUnit_Private_Void_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OpenBattleExit_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateMartialIcon_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetDownTimeUI_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdateMonstCount_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdateTime_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdateFrame_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateUI_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateBossUI_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateEffect_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateEffectUnit_Private_Void_UnitCtrlBase_GameObject_Boolean_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSummonUI_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateUnitHP_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateUnitFoco_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateDialogue_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnitDialogue_Public_Void_UnitCtrlBase_String_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnitDialogueIcon_Public_Void_UnitCtrlBase_String_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ActiveHP_Public_Void_UnitCtrlBase_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateUnitGo_Private_Void_List_1_UnitCtrlBase_ReturnAction_2_GameObject_UnitCtrlBase_GameObject_Action_2_UnitCtrlBase_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateKeyUI_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUnitAddHP_Private_Void_ETypeData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUnitDie_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUnitUpdateProperty_Private_Void_ETypeData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnChangeValue_Private_Void_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddMessage_Public_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__17_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnCreateUnit_b__19_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetDownTimeUI_b__24_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetDownTimeUI_b__24_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__28_3_Private_Void_GameObject_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr__UpdateSummonUI_b__32_3_Private_GameObject_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr__UpdateUnitHP_b__33_3_Private_GameObject_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr__UpdateUnitFoco_b__34_0_Private_GameObject_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr__UpdateDialogue_b__35_0_Private_GameObject_UnitCtrlBase_0;
+	private static readonly IntPtr NativeMethodInfoPtr__UpdateDialogue_b__35_2_Private_GameObject_UnitCtrlBase_0;
+
 	/// <summary>
 	/// Forwards e to the native handler on this object. Any exception it raises is rethrown here.
 	/// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
-using DataUnit;
+using static DataUnit;
 
 /// <summary>
 /// Managed bridge to the native UIBornLuckItem. Each instance only wraps a pointer to a native

@@ -67,4 +67,21 @@ public class DataUnit : Il2CppSystem.Object
 		{
 		}
 	}
+
+	/// <summary>
+	/// A luck (fate feature) of a unit.
+	/// </summary>
+	public class LuckData : Il2CppSystem.Object
+	{
+		static LuckData()
+		{
+			Il2CppClassPointerStore<DataUnit.LuckData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnit>.NativeClassPtr, "LuckData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnit.LuckData>.NativeClassPtr);
+		}
+
+		public LuckData(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -49,6 +49,23 @@ public class DataUnit : Il2CppSystem.Object
 			: base(pointer)
 		{
 		}
+
+		/// <summary>
+		/// One artifact sprite of a unit.
+		/// </summary>
+		public class Sprite : Il2CppSystem.Object
+		{
+			static Sprite()
+			{
+				Il2CppClassPointerStore<DataUnit.ArtifactSpriteData.Sprite>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnit.ArtifactSpriteData>.NativeClassPtr, "Sprite");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnit.ArtifactSpriteData.Sprite>.NativeClassPtr);
+			}
+
+			public Sprite(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+		}
 	}
 
 	/// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using BestHTTP.WebSocket;
 using Cysharp.Text;
-using GameDataEditor;
-using MapMap;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -13,7 +10,6 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
-using UnityEngine.UI.CoolDown;
 
 /// <summary>
 /// Managed wrapper over the native SchoolTaskItem112. All state lives in the native object, and

@@ -8,10 +8,10 @@ using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Managed view of the game's six-parameter ReturnAction, where T1 is the result and T2..T6 are the
-/// inputs. Only EndInvoke is exposed directly; the other native methods are resolved but not
-/// wrapped.
+/// inputs. EndInvoke is exposed here and Invoke in ReturnAction.Invoke.cs; BeginInvoke is resolved
+/// but not wrapped.
 /// </summary>
-public sealed class ReturnAction<T1, T2, T3, T4, T5, T6> : Il2CppSystem.MulticastDelegate
+public sealed partial class ReturnAction<T1, T2, T3, T4, T5, T6> : Il2CppSystem.MulticastDelegate
 {
     [CallerCount(0)]
     public unsafe T1 EndInvoke(Il2CppSystem.IAsyncResult result)
@@ -81,7 +81,7 @@ public sealed class ReturnAction<T1, T2, T3, T4, T5, T6> : Il2CppSystem.Multicas
 /// <summary>
 /// Seven-parameter form: T1 is the result and T2..T7 are the inputs.
 /// </summary>
-public sealed class ReturnAction<T1, T2, T3, T4, T5, T6, T7> : Il2CppSystem.MulticastDelegate
+public sealed partial class ReturnAction<T1, T2, T3, T4, T5, T6, T7> : Il2CppSystem.MulticastDelegate
 {
     [CallerCount(0)]
     public unsafe T1 EndInvoke(Il2CppSystem.IAsyncResult result)
@@ -132,7 +132,7 @@ public sealed class ReturnAction<T1, T2, T3, T4, T5, T6, T7> : Il2CppSystem.Mult
 /// <summary>
 /// Eight-parameter form: T1 is the result and T2..T8 are the inputs.
 /// </summary>
-public sealed class ReturnAction<T1, T2, T3, T4, T5, T6, T7, T8> : Il2CppSystem.MulticastDelegate
+public sealed partial class ReturnAction<T1, T2, T3, T4, T5, T6, T7, T8> : Il2CppSystem.MulticastDelegate
 {
     [CallerCount(0)]
     public unsafe T1 EndInvoke(Il2CppSystem.IAsyncResult result)
@@ -182,7 +182,7 @@ public sealed class ReturnAction<T1, T2, T3, T4, T5, T6, T7, T8> : Il2CppSystem.
 /// <summary>
 /// Nine-parameter form: T1 is the result and T2..T9 are the inputs.
 /// </summary>
-public sealed class ReturnAction<T1, T2, T3, T4, T5, T6, T7, T8, T9> : Il2CppSystem.MulticastDelegate
+public sealed partial class ReturnAction<T1, T2, T3, T4, T5, T6, T7, T8, T9> : Il2CppSystem.MulticastDelegate
 {
     [CallerCount(0)]
     public unsafe T1 EndInvoke(Il2CppSystem.IAsyncResult result)

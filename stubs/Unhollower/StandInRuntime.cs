@@ -219,10 +219,25 @@ namespace UnhollowerBaseLib
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args)
         {
             var caller = CallerMethod();
-            var parameters = caller?.GetParameters() ?? Array.Empty<ParameterInfo>();
+            var parameters = ParametersOf(caller, obj);
             var types = Array.ConvertAll(parameters, p => p.ParameterType);
             var name = caller == null ? null : caller.DeclaringType?.Name + "." + caller.Name;
             return Invoke(method, obj, args, types, name, caller?.Name == "Invoke");
+        }
+
+        /// <summary>
+        /// The parameters of the calling wrapper method; for a method of a generic class (a
+        /// stack frame shows it open), those of the closed class the object was made as.
+        /// </summary>
+        static ParameterInfo[] ParametersOf(MethodBase caller, IntPtr obj)
+        {
+            if (caller == null) return Array.Empty<ParameterInfo>();
+            var owner = caller.DeclaringType;
+            if (owner != null && owner.IsGenericTypeDefinition && obj != IntPtr.Zero)
+                for (var type = ManagedTypeOf(ClassOf(obj)); type != null; type = type.BaseType)
+                    if (type.IsGenericType && type.GetGenericTypeDefinition() == owner)
+                        return MethodBase.GetMethodFromHandle(caller.MethodHandle, type.TypeHandle).GetParameters();
+            return caller.GetParameters();
         }
 
         /// <summary>Logs a call whose arguments have the given types; a delegate made from a managed one runs it when asked to.</summary>

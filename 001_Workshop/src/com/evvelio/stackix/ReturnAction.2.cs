@@ -10,7 +10,7 @@ namespace com.evvelio.stackix
     /// In the two-parameter form, T1 is the return type and T2 is the only input, which is the
     /// reverse of System.Func's order.
     /// </summary>
-    public sealed class ReturnAction<T1, T2> : Il2CppSystem.MulticastDelegate
+    public sealed partial class ReturnAction<T1, T2> : Il2CppSystem.MulticastDelegate
     {
         [CachedScanResults(RefRangeStart = 629909, RefRangeEnd = 629910, XrefRangeStart = 629908, XrefRangeEnd = 629909, MetadataRangeStart = 87527, MetadataRangeEnd = 87528)]
         [CallerCount(0)]

@@ -10,7 +10,7 @@ namespace com.evvelio.stackix
     /// In the three-parameter form, T1 is the return type and T2 and T3 are the inputs, in that
     /// order.
     /// </summary>
-    public sealed class ReturnAction<T1, T2, T3> : Il2CppSystem.MulticastDelegate
+    public sealed partial class ReturnAction<T1, T2, T3> : Il2CppSystem.MulticastDelegate
     {
         [CachedScanResults(RefRangeStart = 629910, RefRangeEnd = 629911, XrefRangeStart = 629909, XrefRangeEnd = 629910, MetadataRangeStart = 87528, MetadataRangeEnd = 87529)]
         [CallerCount(0)]

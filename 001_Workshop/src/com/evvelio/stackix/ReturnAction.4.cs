@@ -10,7 +10,7 @@ namespace com.evvelio.stackix
     /// In the four-parameter form, T1 is the return type and T2 through T4 are the inputs, in that
     /// order.
     /// </summary>
-    public sealed class ReturnAction<T1, T2, T3, T4> : Il2CppSystem.MulticastDelegate
+    public sealed partial class ReturnAction<T1, T2, T3, T4> : Il2CppSystem.MulticastDelegate
     {
         [CachedScanResults(RefRangeStart = 629911, RefRangeEnd = 629912, XrefRangeStart = 629910, XrefRangeEnd = 629911, MetadataRangeStart = 87529, MetadataRangeEnd = 87530)]
         [CallerCount(0)]

@@ -10,7 +10,7 @@ namespace com.evvelio.stackix
     /// In the five-parameter form, T1 is the return type and T2 through T5 are the four inputs, in
     /// that order.
     /// </summary>
-    public sealed class ReturnAction<T1, T2, T3, T4, T5> : Il2CppSystem.MulticastDelegate
+    public sealed partial class ReturnAction<T1, T2, T3, T4, T5> : Il2CppSystem.MulticastDelegate
     {
         [CachedScanResults(RefRangeStart = 629912, RefRangeEnd = 629913, XrefRangeStart = 629911, XrefRangeEnd = 629912, MetadataRangeStart = 87530, MetadataRangeEnd = 87531)]
         [CallerCount(0)]

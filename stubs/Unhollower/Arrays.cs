@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
 {
-    public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IList<T>, IReadOnlyList<T>
+    public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<T>
     {
         const int LengthOffset = 24;
         const int DataOffset = 32;
@@ -31,10 +31,6 @@ namespace UnhollowerBaseLib
 
         public int Length => (int)*(long*)(Pointer + LengthOffset);
 
-        public int Count => Length;
-
-        public bool IsReadOnly => false;
-
         public abstract T this[int index] { get; set; }
 
         public IEnumerator<T> GetEnumerator()
@@ -43,26 +39,6 @@ namespace UnhollowerBaseLib
         }
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-        public int IndexOf(T item)
-        {
-            for (var i = 0; i < Length; i++)
-                if (EqualityComparer<T>.Default.Equals(this[i], item)) return i;
-            return -1;
-        }
-
-        public bool Contains(T item) => IndexOf(item) >= 0;
-
-        public void CopyTo(T[] array, int arrayIndex)
-        {
-            for (var i = 0; i < Length; i++) array[arrayIndex + i] = this[i];
-        }
-
-        public void Add(T item) => throw new NotSupportedException();
-        public void Clear() => throw new NotSupportedException();
-        public void Insert(int index, T item) => throw new NotSupportedException();
-        public bool Remove(T item) => throw new NotSupportedException();
-        public void RemoveAt(int index) => throw new NotSupportedException();
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged

@@ -99,8 +99,6 @@ namespace UnhollowerBaseLib
 
         public static IntPtr il2cpp_class_from_type(IntPtr type) => type;
 
-        public static IntPtr il2cpp_class_from_il2cpp_type(IntPtr type) => type;
-
         /// <summary>A reflection object standing for a native method.</summary>
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
         {

@@ -21,22 +21,6 @@ namespace UnhollowerBaseLib
 
         public IntPtr Pointer => pointer;
 
-        public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
-
-        public bool WasCollected => false;
-
-        public T Cast<T>() where T : Il2CppObjectBase =>
-            TryCast<T>() ?? throw new InvalidCastException("Can't cast object of type " + GetType() + " to " + typeof(T));
-
-        /// <summary>Null when the native object's class is known and is not a T.</summary>
-        public T TryCast<T>() where T : Il2CppObjectBase
-        {
-            if (this is T same) return same;
-            var native = StandInRuntime.ManagedTypeOf(ObjectClass);
-            if (native != null && !typeof(T).IsAssignableFrom(native)) return null;
-            return (T)Wrap(typeof(T), pointer);
-        }
-
         static readonly ConcurrentDictionary<Type, ConstructorInfo> Constructors = new ConcurrentDictionary<Type, ConstructorInfo>();
 
         /// <summary>A new wrapper of the given type over an existing native object, through its IntPtr constructor.</summary>

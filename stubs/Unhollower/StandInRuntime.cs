@@ -58,11 +58,6 @@ namespace UnhollowerBaseLib
             get { lock (Gate) return CallLog.ToArray(); }
         }
 
-        public static void ClearCalls()
-        {
-            lock (Gate) CallLog.Clear();
-        }
-
         /// <summary>
         /// What the host's native side gives back for a method (for example the table a getter of
         /// the game's config manager returns); without it a call returns zero.

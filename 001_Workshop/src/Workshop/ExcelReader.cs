@@ -100,7 +100,7 @@ namespace Workshop
 
 		private void Inject(DataRow row, object instance, System.Reflection.FieldInfo field, object content)
 		{
-			field.SetValue(instance, Convert.ChangeType(content, field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+
 		}
 
 		private static DataSet AsExcelWorkbook(ExcelWorkbook workbook)

@@ -81,6 +81,24 @@ namespace Tests
         }
 
         [Fact]
+        public void ThreadCallsOnCompleteOnceWhenTheWorkEndsBeforeTheFirstPoll()
+        {
+            var timer = new GameObject("timer").AddComponent<TimerMgr>();
+            var workCalls = 0;
+
+            timer.Thread((Action)(() => workCalls++), Count());
+
+            for (var i = 0; i < 200; i++)
+            {
+                StandInEngine.PlayFrame(1 / 60f);
+                System.Threading.Thread.Sleep(1);
+            }
+            Assert.Equal(1, workCalls);
+            Assert.Equal(1, calls);
+            timer.Destroy();
+        }
+
+        [Fact]
         public void TimeStartedWhileInactiveRunsOnceTheObjectIsActive()
         {
             var gameObject = new GameObject("timer");

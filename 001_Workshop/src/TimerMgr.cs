@@ -517,6 +517,9 @@ public class TimerMgr : MonoBehaviour
             {
                 yield return 1;
             }
+            // The work may end before the poll's first round has fired: stopping the poll must not lose onComplete.
+            onComplete?.Invoke();
+            onComplete = null;
             Stop(cor);
         }
     }

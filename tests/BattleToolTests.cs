@@ -8,13 +8,10 @@ namespace Tests
     /// <summary>Battle, drama, tools and delegates (jobs 11, 12): calls reach the runtime.</summary>
     public class BattleToolTests
     {
-        static T New<T>() where T : Il2CppObjectBase =>
-            (T)Il2CppObjectBase.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         [Fact]
         public void BattleMapRandomPointPassesItsCheckAndGivesTheNativePoint()
         {
-            var map = New<BattleMapMgr>();
+            var map = Native.New<BattleMapMgr>();
             com.evvelio.stackix.ReturnAction<bool, Vector2Int> check = (Func<Vector2Int, bool>)(p => p.x > 0);
             var method = Native.Bound(typeof(BattleMapMgr), "NativeMethodInfoPtr_RandomPoint_Private_Vector2Int_ReturnAction_2_Boolean_Vector2Int_0");
             StandInRuntime.SetResult(method, record => IL2CPP.ValueToPointer(new Vector2Int(3, 4)));
@@ -30,8 +27,8 @@ namespace Tests
         [Fact]
         public void DramaOptionsFunctionPassesFunctionNameAndData()
         {
-            var drama = New<DramaFunction>();
-            var data = New<DramaFunctionData>();
+            var drama = Native.New<DramaFunction>();
+            var data = Native.New<DramaFunctionData>();
 
             drama.OptionsFunction("AddExp_100", data);
 
@@ -55,7 +52,7 @@ namespace Tests
         [Fact]
         public void UnityApiGenericMethodIsBoundForTheTypeAsked()
         {
-            var go = New<GameObject>();
+            var go = Native.New<GameObject>();
             var open = StandInRuntime.NameOf(Native.Bound(typeof(UnityAPIEx), "NativeMethodInfoPtr_GetComponentOrAdd_Public_Static_T_GameObject_0"));
 
             go.GetComponentOrAdd<BarrierCtrl>();

@@ -20,6 +20,10 @@ namespace Tests
             throw new MissingFieldException(wrapper.Name, field);
         }
 
+        /// <summary>A new native object of the wrapper's class, wrapped.</summary>
+        public static T New<T>() where T : Il2CppObjectBase =>
+            (T)Il2CppObjectBase.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
         /// <summary>The calls made on one object, oldest first.</summary>
         public static InvokeRecord[] CallsOn(Il2CppObjectBase obj) =>
             StandInRuntime.Calls.Where(c => c.Object == obj.Pointer).ToArray();

@@ -8,14 +8,11 @@ namespace Tests
     /// <summary>Units, world effects, AI states and conditions (job 10): calls reach the runtime.</summary>
     public class UnitTests
     {
-        static T New<T>() where T : Il2CppObjectBase =>
-            (T)Il2CppObjectBase.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         [Fact]
         public void UnitActionInitReachesTheRuntimeWithItsHandleObjectAndUnit()
         {
-            var toUnit = New<WorldUnitBase>();
-            var unit = New<WorldUnitBase>();
+            var toUnit = Native.New<WorldUnitBase>();
+            var unit = Native.New<WorldUnitBase>();
             var chat = new UnitActionRoleChat(toUnit);
 
             chat.Init(unit);
@@ -41,9 +38,9 @@ namespace Tests
         public void WorldEffectInitPassesUnitConfigAndValues()
         {
             var effect = new WorldUnitEffectSpecialNpcCloseStable();
-            var unit = New<WorldUnitBase>();
-            var conf = New<ConfRoleEffectItem>();
-            var values = New<BattleSkillValueData>();
+            var unit = Native.New<WorldUnitBase>();
+            var conf = Native.New<ConfRoleEffectItem>();
+            var values = Native.New<BattleSkillValueData>();
 
             effect.Init(unit, conf, values);
 
@@ -55,7 +52,7 @@ namespace Tests
         [Fact]
         public unsafe void UnitConditionCheckPassesItsValuesInOrderAndGivesTheNativeAnswer()
         {
-            var condition = New<UnitCondition>();
+            var condition = Native.New<UnitCondition>();
             var method = Native.Bound(typeof(UnitCondition), "NativeMethodInfoPtr_AbStand_Public_Boolean_ArrayOf_0");
             var yes = true;
             var boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&yes));

@@ -65,6 +65,18 @@ namespace Tests
         }
 
         [Fact]
+        public void MapBuildGetBuildSubCallsTheMethodMadeForTheTypeAsked()
+        {
+            var build = Native.New<MapBuildBase>();
+            var open = StandInRuntime.NameOf(Native.Bound(typeof(MapBuildBase), "NativeMethodInfoPtr_GetBuildSub_Public_Virtual_New_T_0"));
+
+            build.GetBuildSub<MapBuildSubSchoolBase>();
+
+            var call = Assert.Single(Native.CallsOn(build));
+            Assert.Equal(open + "<" + StandInRuntime.NameOf(Il2CppClassPointerStore<MapBuildSubSchoolBase>.NativeClassPtr) + ">", StandInRuntime.NameOf(call.Method));
+        }
+
+        [Fact]
         public void ReturnActionInvokeReachesTheRuntimeWithItsArgumentAndRunsTheManagedDelegate()
         {
             com.evvelio.stackix.ReturnAction<int, string> length = (Func<string, int>)(s => s.Length);

@@ -383,7 +383,7 @@ public class MapBuildBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         IntPtr* intPtr = null;
-        IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MapBuildBase.NativeMethodInfoPtr_GetBuildSub_Public_Virtual_New_T_0);
+        IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MapBuildBase.MethodInfoStoreGeneric_GetBuildSub_Public_Virtual_New_T_0<T>.Pointer);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // PointerToValueGeneric turns the returned native pointer into a managed T. A null pointer

@@ -99,6 +99,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ThreadCallsOnCompleteAlsoWhenTheWorkThrows()
+        {
+            var timer = new GameObject("timer").AddComponent<TimerMgr>();
+
+            timer.Thread((Action)(() => throw new InvalidOperationException("work failed")), Count());
+
+            for (var i = 0; i < 200 && calls == 0; i++)
+            {
+                StandInEngine.PlayFrame(1 / 60f);
+                System.Threading.Thread.Sleep(1);
+            }
+            Assert.Equal(1, calls);
+            timer.Destroy();
+        }
+
+        [Fact]
         public void TimeStartedWhileInactiveRunsOnceTheObjectIsActive()
         {
             var gameObject = new GameObject("timer");

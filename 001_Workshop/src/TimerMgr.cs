@@ -465,20 +465,26 @@ public class TimerMgr : MonoBehaviour
         // timer.
         bool isComplete = false;
         Coroutine cor = null;
+        void Poll()
+        {
+            if (isComplete)
+            {
+                if (onComplete != null)
+                {
+                    onComplete.Invoke();
+                    // Clearing the reference keeps it from firing twice, because completion can
+                    // also be handled after the wait loop.
+                    onComplete = null;
+                }
+            }
+            else
+            {
+                cor = Time((Action)Poll, 0.1f);
+            }
+        }
         // With no onComplete there is no polling timer, and cor stays null.
         if (onComplete != null)
-            cor = Time((Action)(() => {
-                if (isComplete)
-                {
-                    if (onComplete != null)
-                    {
-                        onComplete.Invoke();
-                        // Clearing the reference keeps it from firing twice, because the polling
-                        // timer loops.
-                        onComplete = null;
-                    }
-                }
-            }), 0.1f, true);
+            cor = Time((Action)Poll, 0.1f);
 
         void RunCoroutine()
         {
@@ -503,13 +509,19 @@ public class TimerMgr : MonoBehaviour
         {
 
             // The call runs on a thread pool thread, not the main thread. isComplete is set even
-            // when isDestroy skipped the call, so the completion path still runs.
+            // when isDestroy skipped the call or the call threw, so the completion path still runs.
             var task = Task.Factory.StartNew(() => {
-                if (!isDestroy)
+                try
                 {
-                    call.Invoke();
+                    if (!isDestroy)
+                    {
+                        call.Invoke();
+                    }
                 }
-                isComplete = true;
+                finally
+                {
+                    isComplete = true;
+                }
             });
 
             // One yield per frame until the worker reports that it is done.

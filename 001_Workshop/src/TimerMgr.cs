@@ -132,8 +132,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>{
+            Init((Action)(async () =>{
                 await Task.Delay(0);
                 RunCoroutine();
             }));
@@ -186,8 +185,7 @@ public class TimerMgr : MonoBehaviour
         // handle. The handle returned to the caller covers only the first round.
         if (loop)
         {
-            Coroutine _call = null;
-            _call = TimeFix(call, totalTime, true);
+            TimeFix(call, totalTime, true);
         }
     }
 
@@ -213,8 +211,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>
+            Init((Action)(async () =>
             {
                 await Task.Delay(0);
                 RunCoroutine();
@@ -234,8 +231,7 @@ public class TimerMgr : MonoBehaviour
 
         if (loop)
         {
-            Coroutine _call = null;
-            _call = Time(call, time, true);
+            Time(call, time, true);
         }
     }
 
@@ -261,8 +257,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>
+            Init((Action)(async () =>
             {
                 await Task.Delay(0);
                 RunCoroutine();
@@ -282,8 +277,7 @@ public class TimerMgr : MonoBehaviour
 
         if (loop)
         {
-            Coroutine _call = null;
-            _call = Untime(call, time, true);
+            Untime(call, time, true);
         }
     }
 
@@ -305,8 +299,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>
+            Init((Action)(async () =>
             {
                 await Task.Delay(0);
                 RunCoroutine();
@@ -343,8 +336,7 @@ public class TimerMgr : MonoBehaviour
 
         if (loop)
         {
-            Coroutine _call = null;
-            _call = Frame(call, frame, true);
+            Frame(call, frame, true);
         }
     }
 
@@ -368,8 +360,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>
+            Init((Action)(async () =>
             {
                 await Task.Delay(0);
                 RunCoroutine();
@@ -406,8 +397,7 @@ public class TimerMgr : MonoBehaviour
 
         if (loop)
         {
-            Coroutine _call = null;
-            _call = FrameFixed(call, frame, true);
+            FrameFixed(call, frame, true);
         }
     }
 
@@ -431,8 +421,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>
+            Init((Action)(async () =>
             {
                 await Task.Delay(0);
                 RunCoroutine();
@@ -497,8 +486,7 @@ public class TimerMgr : MonoBehaviour
         }
         else
         {
-            TimerMgr timerMgr = this;
-            timerMgr.Init((Action)(async () =>
+            Init((Action)(async () =>
             {
                 await Task.Delay(0);
                 RunCoroutine();

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Battle, drama, tools and delegates (jobs 11, 12): calls reach the runtime.</summary>
+    /// <summary>Battle, drama, tools and delegates: calls reach the runtime.</summary>
     public class BattleToolTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Units, world effects, AI states and conditions (job 10): calls reach the runtime.</summary>
+    /// <summary>Units, world effects, AI states and conditions: calls reach the runtime.</summary>
     public class UnitTests
     {
         [Fact]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
+using ICSharpCode.SharpZipLib.Zip.Compression;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Checksum;
 namespace Workshop
@@ -44,7 +45,7 @@ namespace Workshop
 			Crc32 crc = new Crc32();
 			using (ZipOutputStream zip = new ZipOutputStream(File.Create(zipPath)))
 			{
-				zip.SetLevel(9);
+				zip.SetLevel(Deflater.BEST_COMPRESSION);
 				foreach (string file in Directory.GetFiles(sourceDir, "*", SearchOption.AllDirectories))
 				{
 					byte[] data = File.ReadAllBytes(file);

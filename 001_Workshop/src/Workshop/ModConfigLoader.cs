@@ -70,10 +70,10 @@ namespace Workshop
 			return items;
 		}
 
-		private ConfBaseItem Convert(Dictionary<string, string> result, Type type)
+		private ConfBaseItem Convert(Dictionary<string, string> row, Type type)
 		{
 			ConfBaseItem item = (ConfBaseItem)Activator.CreateInstance(type);
-			foreach (KeyValuePair<string, string> pair in result)
+			foreach (KeyValuePair<string, string> pair in row)
 			{
 				System.Reflection.FieldInfo field = type.GetField(pair.Key);
 				PropertyInfo property = type.GetProperty(pair.Key);

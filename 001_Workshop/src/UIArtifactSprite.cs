@@ -40,7 +40,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 				// Every read builds a fresh wrapper around the native pointer, so two reads of the
 				// same field give different managed objects even when they point to the same
 				// native data. Compare the underlying pointers, not the wrappers.
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeProp));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeProp));
 				nint intPtr2 = *(nint*)intPtr;
 				// A zero slot means the native field holds no object, and it is returned as null
 				// instead of being wrapped.
@@ -48,10 +48,10 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the native collector sees the new
 				// reference. Writing the pointer straight into the slot would skip that step.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeProp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeProp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -73,7 +73,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// This must follow the invoke. Without it, a failed native constructor would leave a
 			// wrapper around a half-built object.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -83,12 +83,12 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		[CallerCount(0)]
 		public unsafe void _UpdateSpriteInfo_b__11()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// The closure body runs entirely on the native side against this instance's captured
 			// fields. Those fields should be set before the call.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -137,14 +137,14 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 			{
 				// The field offset is asked from the runtime on every access and is never cached
 				// in managed code.
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
 				// The value is read straight from native memory. If the wrapper has no native
 				// object, Il2CppObjectBaseToPtrNotNull throws before any read happens.
 				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index))) = value;
+				*(int*)((nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index))) = value;
 			}
 		}
 
@@ -152,14 +152,14 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
 				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : new __c__DisplayClass21_0(intPtr2);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -183,7 +183,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -191,10 +191,10 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		[CallerCount(0)]
 		public unsafe void _UpdateSpriteInfo_b__12()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__12_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__12_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -229,12 +229,12 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
 				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index))) = value;
+				*(int*)((nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index))) = value;
 			}
 		}
 
@@ -242,16 +242,16 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go));
 				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : new GameObject(intPtr2);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier rule as the other reference fields: a GameObject reference must be
 				// stored through the barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -259,14 +259,14 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
 				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : new __c__DisplayClass21_0(intPtr2);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -292,7 +292,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -300,10 +300,10 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		[CallerCount(0)]
 		public unsafe void _UpdateSpriteInfo_b__16()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__16_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__16_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -311,10 +311,10 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		[CallerCount(0)]
 		public unsafe void _UpdateSpriteInfo_b__17()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__17_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSpriteInfo_b__17_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -355,7 +355,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artItem));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artItem));
 				nint intPtr2 = *(nint*)intPtr;
 				// A zero slot gives null here. An art item is only present once the native side
 				// has filled it in.
@@ -363,8 +363,8 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_artItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -372,14 +372,14 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
 				nint intPtr2 = *(nint*)intPtr;
 				return (intPtr2 == 0) ? null : new __c__DisplayClass21_0(intPtr2);
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -387,7 +387,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 		{
 			get
 			{
-				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__17));
+				nint intPtr = (nint)(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__17));
 				nint intPtr2 = *(nint*)intPtr;
 				// Each read wraps the cached delegate again. Invoking the wrapper calls the native
 				// delegate that is stored in the slot.
@@ -395,10 +395,10 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Assigning null clears the cache, and the closure then sees the slot as empty
 				// again.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__17)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__17)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -436,7 +436,7 @@ public partial class UIArtifactSprite : UIArtifactBase.Sprite
 			IntPtr* args = null;
 			// The constructor follows the same pattern as the other closures: the native object is
 			// allocated first and then initialised by the native constructor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -20,16 +20,16 @@ namespace ICSharpCode.SharpZipLib.Core
 		{
 			// Throws before any native call if this wrapper no longer points at a native object,
 			// so the runtime never receives a null instance.
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default (IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			// Null sender or args are passed as zero pointers rather than rejected; only the
 			// delegate itself must be non-null.
-			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)sender);
+			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
 			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
 			// The method is resolved virtually on this instance each call, so the delegate's own
 			// native implementation runs, not the base slot.
-			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ScanEventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr, ref ex);
+			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ScanEventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
 			// A native exception comes back through ex and is rethrown here as a managed
 			// exception; without this check failures would be silently dropped.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -39,16 +39,16 @@ namespace ICSharpCode.SharpZipLib.Core
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke (Il2CppSystem.Object sender , ScanEventArgs e , Il2CppSystem.AsyncCallback callback , Il2CppSystem.Object 
 			@object) 
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default (IntPtr);
 			// Argument order must match the native signature exactly: sender, args, callback,
 			// state.
 			IntPtr* intPtr = stackalloc IntPtr[4];
-			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)sender);
+			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
 			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
-			intPtr[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)callback);
-			intPtr[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)@object);
-			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_ScanEventArgs_AsyncCallback_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr, ref ex);
+			intPtr[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(callback);
+			intPtr[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(@object);
+			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_ScanEventArgs_AsyncCallback_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
 			Il2CppSystem.IAsyncResult result;
 			// A zero pointer from the runtime maps to null rather than a wrapper around nothing.
@@ -66,12 +66,12 @@ namespace ICSharpCode.SharpZipLib.Core
 		[UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
 		public unsafe void EndInvoke (Il2CppSystem.IAsyncResult result) 
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default (IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			// The result must be the object returned by BeginInvoke on this same delegate.
-			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)result);
-			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr, ref ex);
+			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -17,16 +17,16 @@ namespace ICSharpCode.SharpZipLib.Core
 		{
 			// Fails fast if the wrapper has lost its native object, so the runtime is never handed
 			// a null instance.
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default (IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			// A null sender or args is sent as a zero pointer and not checked here; only this
 			// delegate must be non-null.
-			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)sender);
+			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
 			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
 			// The virtual lookup on this instance makes the native delegate's own implementation
 			// run.
-			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ScanFailureEventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr, ref ex);
+			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ScanFailureEventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
 			// Rethrows any exception raised natively; without it a failing handler would appear to
 			// succeed.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -36,15 +36,15 @@ namespace ICSharpCode.SharpZipLib.Core
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke (Il2CppSystem.Object sender , ScanFailureEventArgs e , Il2CppSystem.AsyncCallback callback , Il2CppSystem.Object 
 			@object) 
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default (IntPtr);
 			// Order must mirror the native signature: sender, args, callback, state.
 			IntPtr* intPtr = stackalloc IntPtr[4];
-			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)sender);
+			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
 			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
-			intPtr[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)callback);
-			intPtr[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)@object);
-			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_ScanFailureEventArgs_AsyncCallback_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr, ref ex);
+			intPtr[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(callback);
+			intPtr[3] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(@object);
+			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_ScanFailureEventArgs_AsyncCallback_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
 			Il2CppSystem.IAsyncResult result;
 			// The runtime may return a zero pointer, which is exposed as null.
@@ -62,12 +62,12 @@ namespace ICSharpCode.SharpZipLib.Core
 		[UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
 		public unsafe void EndInvoke (Il2CppSystem.IAsyncResult result) 
 		{
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default (IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			// Expects the result from BeginInvoke on this same delegate.
-			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)result);
-			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr, ref ex);
+			intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+			IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

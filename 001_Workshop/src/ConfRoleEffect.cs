@@ -323,7 +323,7 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
 		}
 
 		/// <summary>
-		/// Handles of the compiler-made lambdas of OnInit that this file and ConfRoleEffect.2.cs call.
+		/// Handles of the compiler-made lambdas of OnInit that this file and ConfRoleEffect.OnInitLambdas.cs call.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_4_Internal_List_1_DynInt_WorldUnitDynData_0;
 

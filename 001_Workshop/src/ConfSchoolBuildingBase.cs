@@ -22,21 +22,21 @@ public class ConfSchoolBuildingBase : ConfBase
     /// </summary>
     private void Init1()
     {
-        Debug.LogError((object) "ConfSchoolBuildingBase Init1");
-        string text = Readfile.ReadLocalConfigFile(m_path + "ConfSchoolBuildingItem", ".json");
-        if (text == null)
+        Debug.LogError("ConfSchoolBuildingBase Init1");
+        string json = Readfile.ReadLocalConfigFile(m_path + "ConfSchoolBuildingItem", ".json");
+        if (json == null)
         {
             return;
         }
 
         // Keys are numeric ids as strings; a key that is not an integer makes Convert.ToInt32
         // throw and stops loading the remaining entries.
-        Dictionary<string, ConfSchoolBuildingItem> dictionary = JsonConvert.DeserializeObject<Dictionary<string, ConfSchoolBuildingItem>>(text);
+        Dictionary<string, ConfSchoolBuildingItem> dictionary = JsonConvert.DeserializeObject<Dictionary<string, ConfSchoolBuildingItem>>(json);
         if (dictionary.Count > 0)
         {
-            foreach (string text2 in dictionary.Keys)
+            foreach (string key in dictionary.Keys)
             {
-                this.AddItem(Convert.ToInt32(text2), dictionary[text2]);
+                this.AddItem(Convert.ToInt32(key), dictionary[key]);
             }
         }
     }

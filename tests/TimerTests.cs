@@ -81,7 +81,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ThreadCallsOnCompleteOnceWhenTheWorkEndsBeforeTheFirstPoll()
+        public void ThreadCallsOnCompleteOnceWhenTheWorkEndsAtOnce()
         {
             var timer = new GameObject("timer").AddComponent<TimerMgr>();
             var workCalls = 0;

@@ -450,30 +450,8 @@ public class TimerMgr : MonoBehaviour
     /// <param name="call"></param>
     public void Thread(Il2CppSystem.Action call, Il2CppSystem.Action onComplete = null)
     {
-        // This flag is written on the worker thread and read on the main thread by the polling
-        // timer.
+        // This flag is written on the worker thread and read on the main thread by the coroutine.
         bool isComplete = false;
-        Coroutine cor = null;
-        void Poll()
-        {
-            if (isComplete)
-            {
-                if (onComplete != null)
-                {
-                    onComplete.Invoke();
-                    // Clearing the reference keeps it from firing twice, because completion can
-                    // also be handled after the wait loop.
-                    onComplete = null;
-                }
-            }
-            else
-            {
-                cor = Time((Action)Poll, 0.1f);
-            }
-        }
-        // With no onComplete there is no polling timer, and cor stays null.
-        if (onComplete != null)
-            cor = Time((Action)Poll, 0.1f);
 
         void RunCoroutine()
         {
@@ -517,10 +495,8 @@ public class TimerMgr : MonoBehaviour
             {
                 yield return 1;
             }
-            // The work may end before the poll's first round has fired: stopping the poll must not lose onComplete.
+            // onComplete runs here, on the main thread, once the work has ended.
             onComplete?.Invoke();
-            onComplete = null;
-            Stop(cor);
         }
     }
 }

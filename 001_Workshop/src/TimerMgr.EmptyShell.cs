@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Holds no fields or methods, so attaching it to a GameObject adds no per-frame work or state.
+/// This part holds no fields or methods; TimerMgr.cs holds the rest of the class.
 /// </summary>
-public class TimerMgr : MonoBehaviour
+public partial class TimerMgr : MonoBehaviour
 {
 }

@@ -27,7 +27,7 @@ using UnityEngine.UI;
 /// 
 /// }
 /// </summary>
-public class TimerMgr : MonoBehaviour
+public partial class TimerMgr : MonoBehaviour
 {
     /// <summary>
     /// 是否销毁
